@@ -39,7 +39,7 @@ namespace Mhrs
                 SendTimeout = new TimeSpan(0, 0, 10)
             };
 
-            var endPoint = new EndpointAddress("http://mhrsws.sagliknet.saglik.gov.tr/PRSC_MHRS_WS");
+            var endPoint = new EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["MhrsWsAdresi"] ?? "http://mhrsws.sagliknet.saglik.gov.tr/PRSC_MHRS_WS");
 
             _client = new MhrsWsdlClient(binding, endPoint);
         }

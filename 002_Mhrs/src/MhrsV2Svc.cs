@@ -18,7 +18,7 @@ namespace Mhrs
         private readonly string _uygulamaKodu;
         private readonly int _kurumKodu;
         private readonly string _hekimHekimTc;
-        private readonly string _serviceURL = "https://prd.mhrs.gov.tr/api/rs/";
+        private readonly string _serviceURL = System.Configuration.ConfigurationManager.AppSettings["MhrsV2Adresi"] ?? "https://prd.mhrs.gov.tr/api/rs/";
         private readonly JsonSerializerSettings _serializerSettings =
             new JsonSerializerSettings { ContractResolver = new DefaultContractResolver { NamingStrategy = new CamelCaseNamingStrategy() }, NullValueHandling = NullValueHandling.Ignore };
 

@@ -20,7 +20,7 @@ namespace UssYws
             // The trailing slash keeps "api/" in every resolved request path. Without it, a
             // relative path like "gebelik/..." would replace that last segment instead of being
             // appended to it.
-            _client.BaseAddress = new Uri("https://ussservis.saglik.gov.tr/api/");
+            _client.BaseAddress = new Uri(System.Configuration.ConfigurationManager.AppSettings["UssAdresi"] ?? "https://ussservis.saglik.gov.tr/api/");
             _client.DefaultRequestHeaders.Accept.Clear();
             _client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
             _client.DefaultRequestHeaders.Add("KullaniciAdi", kullaniciAdi);
