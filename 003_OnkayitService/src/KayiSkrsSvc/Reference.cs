@@ -183,7 +183,8 @@ namespace Onkayit.Service.KayiSkrsSvc {
         }
         
         public System.Threading.Tasks.Task<KurumListDto> GetKurumListAsync(System.DateTime tarih) {
-            return base.Channel.GetKurumListAsync(tarih);
+            // Mono's WCF client cannot run the Task form of an operation: the blocking call runs on the thread pool.
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetKurumList(tarih));
         }
         
         public IlListDto GetIlList() {
@@ -191,7 +192,8 @@ namespace Onkayit.Service.KayiSkrsSvc {
         }
         
         public System.Threading.Tasks.Task<IlListDto> GetIlListAsync() {
-            return base.Channel.GetIlListAsync();
+            // Mono's WCF client cannot run the Task form of an operation: the blocking call runs on the thread pool.
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetIlList());
         }
         
         public IlceListDto GetIlceList() {
@@ -199,7 +201,8 @@ namespace Onkayit.Service.KayiSkrsSvc {
         }
         
         public System.Threading.Tasks.Task<IlceListDto> GetIlceListAsync() {
-            return base.Channel.GetIlceListAsync();
+            // Mono's WCF client cannot run the Task form of an operation: the blocking call runs on the thread pool.
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetIlceList());
         }
         
         public BucakListDto GetBucakList(System.DateTime tarih) {
@@ -207,7 +210,8 @@ namespace Onkayit.Service.KayiSkrsSvc {
         }
         
         public System.Threading.Tasks.Task<BucakListDto> GetBucakListAsync(System.DateTime tarih) {
-            return base.Channel.GetBucakListAsync(tarih);
+            // Mono's WCF client cannot run the Task form of an operation: the blocking call runs on the thread pool.
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetBucakList(tarih));
         }
         
         public KoyListDto GetKoyList(System.DateTime tarih) {
@@ -215,7 +219,8 @@ namespace Onkayit.Service.KayiSkrsSvc {
         }
         
         public System.Threading.Tasks.Task<KoyListDto> GetKoyListAsync(System.DateTime tarih) {
-            return base.Channel.GetKoyListAsync(tarih);
+            // Mono's WCF client cannot run the Task form of an operation: the blocking call runs on the thread pool.
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetKoyList(tarih));
         }
         
         public MahalleListDto GetMahalleList(System.DateTime tarih) {
@@ -223,7 +228,8 @@ namespace Onkayit.Service.KayiSkrsSvc {
         }
         
         public System.Threading.Tasks.Task<MahalleListDto> GetMahalleListAsync(System.DateTime tarih) {
-            return base.Channel.GetMahalleListAsync(tarih);
+            // Mono's WCF client cannot run the Task form of an operation: the blocking call runs on the thread pool.
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetMahalleList(tarih));
         }
     }
 }
