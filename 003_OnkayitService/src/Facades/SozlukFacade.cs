@@ -36,7 +36,7 @@ namespace Onkayit.Service.Facades
 				CloseTimeout = TimeSpan.FromSeconds(10),
 				OpenTimeout = TimeSpan.FromSeconds(10)
 			};
-			var ep = new EndpointAddress("http://sozluk.example/kayi/service/skrs.svc");
+			var ep = new EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["SkrsAdresi"] ?? "http://sozluk.example/kayi/service/skrs.svc");
 			_skrsClient = new SkrsClient(b, ep);
 			_skrsClient.Open();
 		}
@@ -50,7 +50,7 @@ namespace Onkayit.Service.Facades
 			var gunc = await Db.Set<T>().MaxAsync(k => (DateTime?) k.GuncellenmeTarihi);
 			// A lifted comparison with a null operand is false, so if only one maximum is null the
 			// other side is returned as is.
-			return (((olusan > gunc) ? olusan : gunc) ?? DateTime.MinValue);
+			return (((olusan > gunc || gunc == null) ? olusan : gunc) ?? DateTime.MinValue);
 		}
 
 		internal async Task<int> SyncSkrsEntity<T>(T[] kayitList, bool removeNotExists = false) where T : BaseSkrsEntity
