@@ -545,7 +545,7 @@ namespace Onkayit.Service
                 if (string.IsNullOrWhiteSpace(doktorDto.Unvan)) { c.Set(-5, "Unvan"); return c; }
                 if (string.IsNullOrWhiteSpace(doktorDto.Ad)) { c.Set(-5, "Ad"); return c; }
                 if (string.IsNullOrWhiteSpace(doktorDto.Soyad)) { c.Set(-5, "Soyad"); return c; }
-                if (doktorDto.Turu == DoktorTuru.Bilinmiyor) { c.Set(-5, "Turu"); return c; }
+                if (doktorDto.Turu == DoktorTuru.Bos) { c.Set(-5, "Turu"); return c; }
 
                 long tc;
                 if (!string.IsNullOrWhiteSpace(doktorDto.TcKimlikNo))
@@ -555,7 +555,7 @@ namespace Onkayit.Service
                         c.Set(-5, "TcKimlikNo"); return c;
                     }
                 }
-                if (doktorDto.Turu == DoktorTuru.MhrsExpert)
+                if (doktorDto.Turu == DoktorTuru.Asmde)
                 {
                     if (string.IsNullOrWhiteSpace(doktorDto.TcKimlikNo) || doktorDto.TcKimlikNo.Length != 11 || !long.TryParse(doktorDto.TcKimlikNo, out tc))
                     {
@@ -977,6 +977,33 @@ namespace Onkayit.Service
             return c;
         }
 
+        public CevapVekaletListDto GetVekaletList(int doktorId)
+        {
+            var c = new CevapVekaletListDto();
+            try
+            {
+                using (var ctxt = new OnKayitContext())
+                {
+                    var vekaletler = from v in ctxt.Vekaletler
+                        join d in ctxt.Doktorlar on v.DoktorId equals d.Id
+                        join vd in ctxt.Doktorlar on v.VekilId equals vd.Id
+                        where v.DoktorId == doktorId
+                        select new { v, d, vd };
+                    foreach (var vr in vekaletler.ToList())
+                    {
+                        c.Kayitlar.Add(new VekaletDto(vr.v) { DoktorAd = vr.d.UnvanAdSoyad, VekilAd = vr.vd.UnvanAdSoyad });
+                    }
+                    if (!c.Kayitlar.Any())
+                        c.Durum.Set(-2, "[Doktor ID: " + doktorId + "]");
+                }
+            }
+            catch (Exception ex)
+            {
+                c.Durum.Set(ex);
+            }
+            return c;
+        }
+
         public CevapDoktorListDto GetVekaletDoktorList(int doktorId)
         {
             var c = new CevapDoktorListDto();
@@ -1117,9 +1144,9 @@ namespace Onkayit.Service
                 {
                     var qry = ctxt.SiraTakipler.Where(s=> s.DoktorId == doktorId && DbFunctions.TruncateTime(s.Tarih) == DateTime.Today.Date);
 
-                    dto.Bekleyen = qry.Count(t => t.Durum == SiraTakipDurum.MuayeneBekliyor);
-                    dto.MuayeneOlmus = qry.Count(t => t.Durum == SiraTakipDurum.MuayeneOlmus || t.Durum == SiraTakipDurum.Cagrildi);
-                    dto.SirasiIptalEdilen = qry.Count(t => t.Durum == SiraTakipDurum.SiraIptal);
+                    dto.Bekleyen = qry.Count(t => t.Durum == SiraTakipDurum.SiraBekliyor);
+                    dto.MuayeneOlmus = qry.Count(t => t.Durum == SiraTakipDurum.MuayeneOldu || t.Durum == SiraTakipDurum.MuayeneOluyor);
+                    dto.SirasiIptalEdilen = qry.Count(t => t.Durum == SiraTakipDurum.Iptal);
                 }
             }
             catch (Exception ex)
@@ -1181,7 +1208,7 @@ namespace Onkayit.Service
             {
                 using (var fcd = new SiraTakipFacade())
                 {
-                    giris.Durumu = new List<SiraTakipDurum> { SiraTakipDurum.MuayeneBekliyor };
+                    giris.Durumu = new List<SiraTakipDurum> { SiraTakipDurum.SiraBekliyor };
                     c.Kayit = fcd.GetSiraTakipList(giris).FirstOrDefault();
                     if (c.Kayit == null)
                         c.Durum.Set(-2, "Sıra takip listesinde");
@@ -1360,7 +1387,7 @@ namespace Onkayit.Service
             var c = new Durum();
             try
             {
-                var dtoDrList = GetDoktorOzetListByTuru(DoktorTuru.MhrsExpert);
+                var dtoDrList = GetDoktorOzetListByTuru(DoktorTuru.Asmde);
                 if (!dtoDrList.Durum.Basarili)
                 {
                     c.Set(dtoDrList.Durum);

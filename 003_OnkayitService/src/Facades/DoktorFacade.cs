@@ -153,7 +153,7 @@ namespace Onkayit.Service.Facades
         internal void CreateDefaultDoktorTakvim(DateTime tarih)
         {
             //Herhangi bir takvim kaydı olmayan doktorların verilen tarih için varsayılan kayıt oluştur
-            var doktorIds = Db.Doktorlar.Where(d => d.Aktif && d.Turu == DoktorTuru.Doktor)
+            var doktorIds = Db.Doktorlar.Where(d => d.Aktif && d.Turu == DoktorTuru.Asmde)
                 .Where(d => !Db.DoktorTakvimler.Any(t => t.DoktorId == d.Id && DbFunctions.TruncateTime(t.Tarih) == tarih))
                 .Select(d => d.Id).ToList();
 
@@ -176,7 +176,7 @@ namespace Onkayit.Service.Facades
         internal IQueryable<DoktorCalismaDurumuDto> GetCalismaDurumu(DateTime tarih1, DateTime tarih2)
         {
             return Db.Doktorlar.Join(Db.DoktorTakvimler, d => d.Id, t => t.DoktorId, (d, t) => new { d, t })
-                .Where(x => x.d.Aktif && x.d.Turu == DoktorTuru.Doktor && DbFunctions.TruncateTime(x.t.Tarih) == DateTime.Today.Date &&
+                .Where(x => x.d.Aktif && x.d.Turu == DoktorTuru.Asmde && DbFunctions.TruncateTime(x.t.Tarih) == DateTime.Today.Date &&
                     (x.t.OglendenOnceCalisiyor || x.t.OglendenSonraCalisiyor) && (x.t.HastaKabul || x.t.MisafirKabul))
                 .Select(x => new DoktorCalismaDurumuDto
                 {
@@ -185,20 +185,20 @@ namespace Onkayit.Service.Facades
                     DoktorAdi = x.d.Unvan + " " + x.d.Ad + " " + x.d.Soyad,
                     HastaKabul = x.t.HastaKabul,
                     MaxHastaKabulSayisi = x.t.HastaSayisi,
-                    MuayeneOlanHastaSayisi = Db.SiraTakipler.Where(s => s.DoktorId == x.d.Id && s.HastaTuru == SiraHastaTuru.Hasta &&
-                        (s.Durum == SiraDurum.MuayeneTamamlandi || s.Durum == SiraDurum.MuayeneSirasinda) && 
+                    MuayeneOlanHastaSayisi = Db.SiraTakipler.Where(s => s.DoktorId == x.d.Id && s.HastaTuru == SiraTakipHastaTuru.KesinKayitli &&
+                        (s.Durum == SiraTakipDurum.MuayeneOldu || s.Durum == SiraTakipDurum.MuayeneOluyor) && 
                         s.Tarih >= tarih1 && s.Tarih <= tarih2).Select(s => s.Id).Count(),
-                    SiraBekleyenHastaSayisi = Db.SiraTakipler.Where(s => s.DoktorId == x.d.Id && s.HastaTuru == SiraHastaTuru.Hasta && s.Durum == SiraDurum.SiradaBekliyor && 
+                    SiraBekleyenHastaSayisi = Db.SiraTakipler.Where(s => s.DoktorId == x.d.Id && s.HastaTuru == SiraTakipHastaTuru.KesinKayitli && s.Durum == SiraTakipDurum.SiraBekliyor && 
                         s.Tarih >= tarih1 && s.Tarih <= tarih2).Select(s => s.Id).Count(),
                     MisafirKabul = x.t.MisafirKabul,
                     MaxMisafirKabulSayisi = x.t.MisafirSayisi,
-                    MuayeneOlanMisafirSayisi = Db.SiraTakipler.Where(s => s.DoktorId == x.d.Id && (s.HastaTuru == SiraHastaTuru.Misafir || s.HastaTuru == SiraHastaTuru.Personel) &&
-                        (s.Durum == SiraDurum.MuayeneTamamlandi || s.Durum == SiraDurum.MuayeneSirasinda) && 
+                    MuayeneOlanMisafirSayisi = Db.SiraTakipler.Where(s => s.DoktorId == x.d.Id && (s.HastaTuru == SiraTakipHastaTuru.Misafir || s.HastaTuru == SiraTakipHastaTuru.VekilMisafir) &&
+                        (s.Durum == SiraTakipDurum.MuayeneOldu || s.Durum == SiraTakipDurum.MuayeneOluyor) && 
                         s.Tarih >= tarih1 && s.Tarih <= tarih2).Select(s => s.Id).Count(),
-                    SiraBekleyenMisafirSayisi = Db.SiraTakipler.Where(s => s.DoktorId == x.d.Id && (s.HastaTuru == SiraHastaTuru.Misafir || s.HastaTuru == SiraHastaTuru.Personel) && s.Durum == SiraDurum.SiradaBekliyor && 
+                    SiraBekleyenMisafirSayisi = Db.SiraTakipler.Where(s => s.DoktorId == x.d.Id && (s.HastaTuru == SiraTakipHastaTuru.Misafir || s.HastaTuru == SiraTakipHastaTuru.VekilMisafir) && s.Durum == SiraTakipDurum.SiraBekliyor && 
                         s.Tarih >= tarih1 && s.Tarih <= tarih2).Select(s => s.Id).Count(),
                     SonAlinanRandevuSaati = Db.SiraTakipler.Where(s => s.DoktorId == x.d.Id && DbFunctions.TruncateTime(s.Tarih) == DateTime.Today.Date && 
-                        s.Durum != SiraDurum.AfetKayit && s.Durum != SiraDurum.IptalEdildi && s.MhrsRandevulu == false).Max(s => s.RandevuZamani),
+                        s.Durum != SiraTakipDurum.Bos && s.Durum != SiraTakipDurum.Iptal && s.MhrsRandevulu == false).Max(s => s.RandevuZamani),
                     OglendenOnceCalisiyor = x.t.OglendenOnceCalisiyor,
                     OglendenSonraCalisiyor = x.t.OglendenSonraCalisiyor,
                     OglendenOnceMuayeneBaslamaSaati = x.t.OglendenOnceMuayeneBaslamaSaati,

@@ -45,7 +45,7 @@ namespace Onkayit.Service.Facades
 
                 // A non-complete status with an empty message is not treated as an error here;
                 // such replies pass on to the checks on Sonuc below.
-                if (cevap.Durum != UssYws.Model.Enums.Durum.TamamlandiHataYok && !string.IsNullOrWhiteSpace(cevap.Mesaj))
+                if (cevap.Durum != UssYws.Model.Enums.Durum.Basarili && !string.IsNullOrWhiteSpace(cevap.Mesaj))
                 {
                     throw new Exception(cevap.Mesaj);
                 }
@@ -72,7 +72,7 @@ namespace Onkayit.Service.Facades
                             Unvan = "Prt.Dr",
                             Lokasyon = cevap.Sonuc.BirimBilgileri.Adi,
                             Aktif = true,
-                            Turu = EF.Enums.DoktorTuru.Harici
+                            Turu = EF.Enums.DoktorTuru.AsmDisinda
                         };
                         db.Doktorlar.Add(doktor);
                         db.SaveChanges();
@@ -151,7 +151,7 @@ namespace Onkayit.Service.Facades
         {
             // The age range is inclusive: ages 15 and 49 are queried, while 14 and 50 return with
             // the flags unchanged.
-            if (hasta.Cinsiyet != EF.Enums.HastaCinsiyet.Kadın || hasta.Yas < 15 || hasta.Yas > 49)
+            if (hasta.Cinsiyet != EF.Enums.HastaCinsiyet.Kadin || hasta.Yas < 15 || hasta.Yas > 49)
             {
                 return; //gebelik 15-49 yaş arası kadınlar için, şimdilik bunlar sorgulansın
             }
@@ -162,7 +162,7 @@ namespace Onkayit.Service.Facades
 
             // A family doctor queries with their own Sağlık-Net credentials; any other doctor type
             // uses the ones in the settings.
-            if (hasta.Doktor.Turu == EF.Enums.DoktorTuru.Aile)
+            if (hasta.Doktor.Turu == EF.Enums.DoktorTuru.Asmde)
             {
                 ussKullanici = hasta.Doktor.TcKimlikNo;
                 ussSifre = hasta.Doktor.SaglikNetSifre;
@@ -242,7 +242,7 @@ namespace Onkayit.Service.Facades
             string ussSifre;
             string ussUygulamaKodu;
 
-            if (hasta.Doktor.Turu == EF.Enums.DoktorTuru.Aile)
+            if (hasta.Doktor.Turu == EF.Enums.DoktorTuru.Asmde)
             {
                 ussKullanici = hasta.Doktor.TcKimlikNo;
                 ussSifre = hasta.Doktor.SaglikNetSifre;
@@ -328,7 +328,7 @@ namespace Onkayit.Service.Facades
                         hasta.AnaAdi = kisi.TemelBilgisi.AnneAd;
                         // Gender is read from the first letter of the description: a "k" gives
                         // Kadın and anything else gives Erkek.
-                        hasta.Cinsiyet = kisi.TemelBilgisi.Cinsiyet.Aciklama.ToLower().StartsWith("k") ? HastaCinsiyet.Kadın : HastaCinsiyet.Erkek;
+                        hasta.Cinsiyet = kisi.TemelBilgisi.Cinsiyet.Aciklama.ToLower().StartsWith("k") ? HastaCinsiyet.Kadin : HastaCinsiyet.Erkek;
                         hasta.DogumYeri = kisi.TemelBilgisi.DogumYer;
                         // A missing birth date becomes DateTime.MinValue, which SetHasta rejects,
                         // so a record refreshed this way must be corrected before it can be saved
@@ -348,7 +348,7 @@ namespace Onkayit.Service.Facades
                         hasta.Soyad = kisi.TemelBilgisi.Soyad;
                         hasta.BabaAdi = kisi.TemelBilgisi.BabaAd;
                         hasta.AnaAdi = kisi.TemelBilgisi.AnneAd;
-                        hasta.Cinsiyet = kisi.TemelBilgisi.Cinsiyet.Aciklama.ToLower().StartsWith("k") ? HastaCinsiyet.Kadın : HastaCinsiyet.Erkek;
+                        hasta.Cinsiyet = kisi.TemelBilgisi.Cinsiyet.Aciklama.ToLower().StartsWith("k") ? HastaCinsiyet.Kadin : HastaCinsiyet.Erkek;
                         hasta.DogumYeri = kisi.TemelBilgisi.DogumYer;
                         hasta.DogumTarihi = kisi.TemelBilgisi.DogumTarih != null ? new DateTime(kisi.TemelBilgisi.DogumTarih.Yil.GetValueOrDefault(), kisi.TemelBilgisi.DogumTarih.Ay.GetValueOrDefault(), kisi.TemelBilgisi.DogumTarih.Gun.GetValueOrDefault()) : DateTime.MinValue;
                     }
@@ -365,7 +365,7 @@ namespace Onkayit.Service.Facades
                         hasta.Soyad = kisi.TemelBilgisi.Soyad;
                         hasta.BabaAdi = kisi.TemelBilgisi.BabaAd;
                         hasta.AnaAdi = kisi.TemelBilgisi.AnneAd;
-                        hasta.Cinsiyet = kisi.TemelBilgisi.Cinsiyet.Aciklama.ToLower().StartsWith("k") ? HastaCinsiyet.Kadın : HastaCinsiyet.Erkek;
+                        hasta.Cinsiyet = kisi.TemelBilgisi.Cinsiyet.Aciklama.ToLower().StartsWith("k") ? HastaCinsiyet.Kadin : HastaCinsiyet.Erkek;
                         hasta.DogumYeri = kisi.TemelBilgisi.DogumYer;
                         hasta.DogumTarihi = kisi.TemelBilgisi.DogumTarih != null ? new DateTime(kisi.TemelBilgisi.DogumTarih.Yil.GetValueOrDefault(), kisi.TemelBilgisi.DogumTarih.Ay.GetValueOrDefault(), kisi.TemelBilgisi.DogumTarih.Gun.GetValueOrDefault()) : DateTime.MinValue;
                     }
@@ -525,7 +525,7 @@ namespace Onkayit.Service.Facades
         /// </summary>
         internal Hasta SetHasta(HastaDto hastaDto)
         {
-            if (hastaDto.Cinsiyet == HastaCinsiyet.Belirsiz)
+            if (hastaDto.Cinsiyet == HastaCinsiyet.Bos)
             {
                 throw new System.Exception("Hasta cinsiyeti boş olamaz!");
             }
@@ -600,6 +600,61 @@ namespace Onkayit.Service.Facades
             hastaDto.MahalleAd = Db.SkrsMahalleler.FirstOrDefault(e => e.Id == hasta.MahalleId)?.Ad;
 
             return hastaDto;
+        }
+
+        /// <summary>
+        /// Projected in the query like ConvertToHastaDto: the doctor's title and name, the SKRS address
+        /// names, the disability list (empty when none) and the contact risk now (Hasta.BulasiciHastalikTemasli).
+        /// </summary>
+        internal IQueryable<HastaDto> GetHastaDtoQry()
+        {
+            var simdi = DateTime.Now;
+            return Db.Hastalar.Select(h => new HastaDto
+            {
+                Id = h.Id,
+                DoktorId = h.DoktorId,
+                DoktorAdSoyad = h.Doktor.Unvan + " " + h.Doktor.Ad + " " + h.Doktor.Soyad,
+                DoktorLokasyon = h.Doktor.Lokasyon,
+                TcKimlikNo = h.TcKimlikNo,
+                Ad = h.Ad,
+                Soyad = h.Soyad,
+                BabaAdi = h.BabaAdi,
+                AnaAdi = h.AnaAdi,
+                DogumTarihi = h.DogumTarihi,
+                DogumYeri = h.DogumYeri,
+                Cinsiyet = h.Cinsiyet,
+                EvTelefonu = h.EvTelefonu,
+                CepTelefonu = h.CepTelefonu,
+                AdresNo = h.AdresNo,
+                AdresTipi = h.AdresTipi,
+                IlId = h.IlId,
+                IlAd = Db.SkrsIller.Where(e => e.Id == h.IlId).Select(e => e.Ad).FirstOrDefault(),
+                IlceId = h.IlceId,
+                IlceAd = Db.SkrsIlceler.Where(e => e.Id == h.IlceId).Select(e => e.Ad).FirstOrDefault(),
+                BucakId = h.BucakId,
+                BucakAd = Db.SkrsBucaklar.Where(e => e.Id == h.BucakId).Select(e => e.Ad).FirstOrDefault(),
+                KoyId = h.KoyId,
+                KoyAd = Db.SkrsKoyler.Where(e => e.Id == h.KoyId).Select(e => e.Ad).FirstOrDefault(),
+                MahalleId = h.MahalleId,
+                MahalleAd = Db.SkrsMahalleler.Where(e => e.Id == h.MahalleId).Select(e => e.Ad).FirstOrDefault(),
+                CsbmId = h.CsbmId,
+                BinaSiteAdi = h.BinaSiteAdi,
+                DisKapi = h.DisKapi,
+                IcKapi = h.IcKapi,
+                Adres = h.Adres,
+                Gebe = h.Gebe,
+                Lohusa = h.Lohusa,
+                SehitEsiCocugu = h.SehitEsiCocugu,
+                MalulenEmekli = h.MalulenEmekli,
+                Gazi = h.Gazi,
+                BulasiciHastalikTemasli = h.BulasiciHastalikTemasDurumu == Hasta.TemasRiskiVar &&
+                    (h.BulasiciHastalikTemasBaslama == null || h.BulasiciHastalikTemasBaslama <= simdi) &&
+                    (h.BulasiciHastalikTemasBitis == null || simdi <= h.BulasiciHastalikTemasBitis),
+                BulasiciHastalikTemasDurumu = h.BulasiciHastalikTemasDurumu,
+                BulasiciHastalikTemasBaslama = h.BulasiciHastalikTemasBaslama,
+                BulasiciHastalikTemasBitis = h.BulasiciHastalikTemasBitis,
+                EngelDurumu = h.HastaEngeller.Select(e => e.EngelTuru).ToList()
+            });
         }
 
         internal HastaDto GetHasta(int id)

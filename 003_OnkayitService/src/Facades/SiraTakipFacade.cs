@@ -61,8 +61,8 @@ namespace Onkayit.Service.Facades
         {
             return Db.SiraTakipler.Count(s => s.DoktorId == doktorId &&
                                               s.HastaTuru == hastaTuru &&
-                                              s.Durum != SiraTakipDurum.Yok &&
-                                              s.Durum != SiraTakipDurum.SiraIptalEdildi &&
+                                              s.Durum != SiraTakipDurum.Bos &&
+                                              s.Durum != SiraTakipDurum.Iptal &&
                                               DbFunctions.TruncateTime(s.Tarih) == DateTime.Today.Date);
         }
 
@@ -99,7 +99,7 @@ namespace Onkayit.Service.Facades
             IQueryable<int> doktorId = null;
             switch (hastaTuru)
             {
-                case SiraTakipHastaTuru.KendiHastasi:
+                case SiraTakipHastaTuru.KesinKayitli:
                     // Own patients are counted against the patient limit, and guest and deputy
                     // patients against the guest limit. The doctor with the fewest seen plus
                     // waiting comes first. A doctor at the limit is excluded, so the query can
@@ -110,8 +110,8 @@ namespace Onkayit.Service.Facades
                         .OrderBy(g => g.Min(gr => gr.MuayeneOlanHastaSayisi + gr.SiraBekleyenHastaSayisi))
                         .Select(g => g.Key);
                     break;
-                case SiraTakipHastaTuru.MisafirHasta:
-                case SiraTakipHastaTuru.VekalenHastasi:
+                case SiraTakipHastaTuru.Misafir:
+                case SiraTakipHastaTuru.VekilMisafir:
                     doktorId = sonuc
                         .Where(d => d.MisafirKabul && d.MuayeneOlanMisafirSayisi + d.SiraBekleyenMisafirSayisi < d.MaxMisafirKabulSayisi)
                         .GroupBy(d => d.Id)
@@ -126,11 +126,11 @@ namespace Onkayit.Service.Facades
 
         private AlinacakSira SiraAlinacakDoktorBul(ref Durum durum, Hasta hasta, Doktor doktor)
         {
-            SiraTakipHastaTuru hastaTuru = SiraTakipHastaTuru.KendiHastasi;
+            SiraTakipHastaTuru hastaTuru = SiraTakipHastaTuru.KesinKayitli;
             int doktorId = 0;
             // Only a registered patient of a doctor whose type is Hekim counts as an own patient.
             // Everyone else follows the guest path.
-            if (hasta.DoktorId == doktor.Id && hasta.Doktor.Turu == DoktorTuru.Hekim)
+            if (hasta.DoktorId == doktor.Id && hasta.Doktor.Turu == DoktorTuru.Asmde)
             {
                 //eşleşen hastası
                 var cetvel = _doktorFcd.GetDoktorTakvim(doktor.Id);
@@ -153,13 +153,13 @@ namespace Onkayit.Service.Facades
 
                     // The daily patient count from the schedule is checked before the workload
                     // view. Cancelled and Yok entries do not use up the quota.
-                    if (BuGunSiraAlanHastaSayisi(doktor.Id, SiraTakipHastaTuru.KendiHastasi) >= cetvel.HastaSayisi)
+                    if (BuGunSiraAlanHastaSayisi(doktor.Id, SiraTakipHastaTuru.KesinKayitli) >= cetvel.HastaSayisi)
                     {
                         durum.Set(-7, "Doktorun bu gün için hasta kabul limiti dolmuştur.");
                         return null;
                     }
 
-                    hastaTuru = SiraTakipHastaTuru.KendiHastasi;
+                    hastaTuru = SiraTakipHastaTuru.KesinKayitli;
                     doktorId = EsitDagitilacakDoktorBul(new[] { doktor.Id }, hastaTuru);
                     if (doktorId == 0)
                     {
@@ -173,17 +173,17 @@ namespace Onkayit.Service.Facades
                     var vekalets = Db.Vekaletler.Where(v => v.DoktorId == doktor.Id).ToList();
                     if (vekalets.Count == 1)
                     {
-                        hastaTuru = SiraTakipHastaTuru.VekalenHastasi;
+                        hastaTuru = SiraTakipHastaTuru.VekilMisafir;
                         doktorId = EsitDagitilacakDoktorBul(new[] { vekalets[0].VekilId }, hastaTuru);
                     }
                     else if (vekalets.Count > 1)
                     {
-                        hastaTuru = SiraTakipHastaTuru.VekalenHastasi;
+                        hastaTuru = SiraTakipHastaTuru.VekilMisafir;
                         doktorId = EsitDagitilacakDoktorBul(vekalets.Select(v => v.VekilId).ToArray(), hastaTuru);
                     }
                     else if (vekalets.Count <= 0 && cetvel.HastalariDagit && Ayar.MisafirKabul)
                     {
-                        hastaTuru = SiraTakipHastaTuru.MisafirHasta;
+                        hastaTuru = SiraTakipHastaTuru.Misafir;
                         doktorId = EsitDagitilacakDoktorBul(null, hastaTuru);
                     }
                     if (doktorId == 0)
@@ -196,7 +196,7 @@ namespace Onkayit.Service.Facades
             else
             {
                 //misafir hasta
-                hastaTuru = SiraTakipHastaTuru.MisafirHasta;
+                hastaTuru = SiraTakipHastaTuru.Misafir;
                 // Guests are accepted only if the centre takes guests and either allows
                 // in-province guests or the patient lives outside the centre's province.
                 if (Ayar.MisafirKabul &&
@@ -232,8 +232,8 @@ namespace Onkayit.Service.Facades
 
             var sonRandevuAlinanSaat = Db.SiraTakipler.Where(s => s.DoktorId == doktor.Id
                                                                   && DbFunctions.TruncateTime(s.Tarih) == DateTime.Today.Date
-                                                                  && s.Durum != SiraTakipDurum.SiraIptalEdildi
-                                                                  && s.Durum != SiraTakipDurum.Yok
+                                                                  && s.Durum != SiraTakipDurum.Iptal
+                                                                  && s.Durum != SiraTakipDurum.Bos
                                                                   && !s.MhrsRandevulu)
                                                         .Select(s => s.RandevuZamani)
                                                         .Max();
@@ -620,7 +620,7 @@ namespace Onkayit.Service.Facades
                 data = data.Where(q => !q.MhrsRandevulu);
 
                 //Doktorun muayene saatini tahmin etmesi seçili ise waiting time'a göre sırala
-                if (_doktorFcd.GetDoktorTakvim(giris.DoktorId.Value).TahminiMuayeneSaatiHesapla)
+                if (_doktorFcd.GetDoktorTakvim(giris.DoktorId.Value)?.TahminiMuayeneSaatiHesapla == true)
                 {
                     if (giris.Oncelikli)
                         data = data.OrderBy(s => s.OncelikDurumu == SiraTakipOncelikDurumu.Yok ? 99 : (int)s.OncelikDurumu).ThenBy(s => s.RandevuZamani);
@@ -678,7 +678,7 @@ namespace Onkayit.Service.Facades
                     case SiraTakipDurum.MuayeneOldu:
                         dto.Durum = "Muayene Oldu";
                         break;
-                    case SiraTakipDurum.SiraIptalEdildi:
+                    case SiraTakipDurum.Iptal:
                         dto.Durum = "Sıra İptal Edildi";
                         break;
                 }
@@ -707,13 +707,13 @@ namespace Onkayit.Service.Facades
                             case SiraTakipOncelikDurumu.Lohusa:
                                 dto.Durum = "Lohusa";
                                 break;
-                            case SiraTakipOncelikDurumu.N65:
+                            case SiraTakipOncelikDurumu.AltmisBesYasUstu:
                                 dto.Durum = "Altmışbeş yaş üstü";
                                 break;
-                            case SiraTakipOncelikDurumu.N7:
+                            case SiraTakipOncelikDurumu.YediYasAlti:
                                 dto.Durum = "Yedi yaş altı";
                                 break;
-                            case SiraTakipOncelikDurumu.GaziSehit:
+                            case SiraTakipOncelikDurumu.GazilerVeSehitYakinlari:
                                 dto.Durum = "Gazi/Şehit yakını";
                                 break;
                         }
@@ -842,7 +842,7 @@ namespace Onkayit.Service.Facades
                         // import again does not duplicate them.
                         if (Db.SiraTakipler.Any(s => s.Hasta.TcKimlikNo == randevu.TCKimlikNo &&
                                                      DbFunctions.TruncateTime(s.Tarih) == DateTime.Today.Date &&
-                                                     s.Durum != SiraTakipDurum.SiraIptalEdildi))
+                                                     s.Durum != SiraTakipDurum.Iptal))
                             continue;
 
                         Hasta hasta = Db.Hastalar.FirstOrDefault(h => h.TcKimlikNo.Equals(randevu.TCKimlikNo));
@@ -872,7 +872,7 @@ namespace Onkayit.Service.Facades
                             hasta.HastaEngeller.Add(new HastaEngel
                             {
                                 Hasta = hasta,
-                                EngelTuru = HastaEngelTuru.GenelEngelli
+                                EngelTuru = HastaEngelTuru.Diger
                             });
                         }
 
@@ -904,17 +904,17 @@ namespace Onkayit.Service.Facades
                         SiraTakipMuayeneTuru muayeneTuru;
                         switch (randevu.RandevuTuru)
                         {
-                            case Mhrs.RandevuTuru.Normal:
-                                muayeneTuru = SiraTakipMuayeneTuru.ALL_GENEL_MUAYENE;
+                            case Mhrs.RandevuTuru.Muayene:
+                                muayeneTuru = SiraTakipMuayeneTuru.Muayene;
                                 break;
-                            case Mhrs.RandevuTuru.Prof:
-                                muayeneTuru = SiraTakipMuayeneTuru.ALL_GENEL_MUAYENE;
+                            case Mhrs.RandevuTuru.Tarama:
+                                muayeneTuru = SiraTakipMuayeneTuru.Muayene;
                                 break;
-                            case Mhrs.RandevuTuru.Tetkik:
-                                muayeneTuru = SiraTakipMuayeneTuru.ALL_ASI;
+                            case Mhrs.RandevuTuru.Asi:
+                                muayeneTuru = SiraTakipMuayeneTuru.Asi;
                                 break;
                             default:
-                                muayeneTuru = SiraTakipMuayeneTuru.ALL_GENEL_MUAYENE;
+                                muayeneTuru = SiraTakipMuayeneTuru.Muayene;
                                 break;
                         }
 
@@ -923,7 +923,7 @@ namespace Onkayit.Service.Facades
                             Hasta = hasta,
                             Doktor = doktor,
                             MuayeneTuru = muayeneTuru,
-                            HastaTuru = SiraTakipHastaTuru.KendiHastasi,
+                            HastaTuru = SiraTakipHastaTuru.KesinKayitli,
                             OncelikDurumu = hasta.OncelikDurumu,
                             Durum = SiraTakipDurum.SiraBekliyor,
                             Tarih = DateTime.Now,
@@ -1047,7 +1047,7 @@ namespace Onkayit.Service.Facades
                 //USS
                 SysSendHastaKayitSilme(siraTakip);
 
-                siraTakip.Durum = SiraTakipDurum.SiraIptalEdildi;
+                siraTakip.Durum = SiraTakipDurum.Iptal;
                 siraTakip.MuayeneZamani = null;
                 Db.SaveChanges();
             }
@@ -1205,7 +1205,7 @@ namespace Onkayit.Service.Facades
                     using (UssYws.UssSvc ussSvc = new UssYws.UssSvc(siraTakip.Doktor.TcKimlikNo, siraTakip.Doktor.SaglikNetSifre, siraTakip.Doktor.UygulamaKodu))
                     {
                         var gizli = ussSvc.GetHastaAdSoyadGizlilikDurumu(siraTakip.Hasta.TcKimlikNo, siraTakip.SysTakipNo, siraTakip.Id.ToString());
-                        if (gizli != null && gizli.Durum == UssYws.Model.Enums.Durum.TamamlandiBasarili)
+                        if (gizli != null && gizli.Durum == UssYws.Model.Enums.Durum.Basarili)
                         {
                             siraTakip.GizliHasta = gizli.Sonuc;
                             Db.SaveChanges();
