@@ -207,7 +207,7 @@ namespace UlusalServisler
                     VatandasTelefonBilgileri = x.k.telefon == null ? new VatandasTelefonBilgileriType[0] : new[] {
                         new VatandasTelefonBilgileriType { NumaraTipi = 3, AlanKodu = x.k.telefon.Substring(0, 3), TelefonNo = x.k.telefon.Substring(3) } }
                 }).ToArray();
-            return new KurumRandevuSorgulamaCevapType { TemelCevapBilgileri = new TemelCevapBilgileriType { ServisBasarisi = true, Aciklama = liste.Length + " randevu bulundu." }, KurumRandevuBilgileri = liste };
+            return new KurumRandevuSorgulamaCevapType { TemelCevapBilgileri = new TemelCevapBilgileriType { ServisBasarisi = true }, KurumRandevuBilgileri = liste };
         }
     }
 }
