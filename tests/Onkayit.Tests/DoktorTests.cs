@@ -76,7 +76,7 @@ namespace Onkayit.Tests
 
             Assert.Equal(Mesajlar.ParametreEksik, durum.Kod);
             Assert.Equal(parametre + " parametresi eksik veya hatalı!", durum.Mesaj);
-            Assert.Equal(Mesajlar.KayitBulunamadi, Svc.GetDoktorByBirimNo(7001).Durum.Kod);
+            Assert.Single(Svc.GetDoktorList().Kayitlar);
         }
 
         [Fact]
