@@ -24,7 +24,7 @@ namespace Onkayit.Tests
                 db.Database.Initialize(false);
                 db.Database.ExecuteSqlCommand(
                     "DELETE FROM \"SiraTakips\"; DELETE FROM \"HastaEngels\"; DELETE FROM \"Hastas\"; DELETE FROM \"Vekalets\";" +
-                    "DELETE FROM \"DoktorTakvims\"; DELETE FROM \"Doktors\" WHERE \"TcKimlikNo\" <> '0'; DELETE FROM \"Ayars\";" +
+                    "DELETE FROM \"DoktorTakvims\"; DELETE FROM \"Doktors\" WHERE \"TcKimlikNo\" IS DISTINCT FROM '0'; DELETE FROM \"Ayars\";" +
                     "DELETE FROM \"SkrsMahalles\"; DELETE FROM \"SkrsKoys\"; DELETE FROM \"SkrsBucaks\"; DELETE FROM \"SkrsIlces\";" +
                     "DELETE FROM \"SkrsIls\"; DELETE FROM \"SkrsKurums\";");
             }
