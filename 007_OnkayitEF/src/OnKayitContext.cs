@@ -16,6 +16,9 @@ namespace Onkayit.EF
 
         public OnKayitContext() : base("name=OnKayitContext")
         {
+            // CreateIfNotExists (--createdb, GetServiceStatus) kurduğu veritabanında başlatıcıyı atlatır;
+            // başlatıcı önce çalışır ki yeni veritabanına anonim doktor eklensin.
+            Database.Initialize(false);
         }
 
         public DbSet<Ayar> Ayarlar { get; set; }

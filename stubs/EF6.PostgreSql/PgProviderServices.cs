@@ -119,7 +119,9 @@ namespace EF6.PostgreSql
         protected override void DbCreateDatabase(DbConnection connection, int? commandTimeout, StoreItemCollection storeItemCollection)
         {
             if (!DbDatabaseExists(connection, commandTimeout, storeItemCollection))
-                Admin(connection, "CREATE DATABASE " + PgSqlGenerator.Q(Database(connection)), c => c.ExecuteNonQuery());
+                // Turkish case rules for UPPER/LOWER, as the Turkish SQL Server the service was written for.
+                Admin(connection, "CREATE DATABASE " + PgSqlGenerator.Q(Database(connection)) +
+                    " TEMPLATE template0 LOCALE_PROVIDER icu ICU_LOCALE 'tr-TR' LOCALE 'C.UTF-8'", c => c.ExecuteNonQuery());
             using (var conn = (NpgsqlConnection)((ICloneable)connection).Clone())
             using (var cmd = new NpgsqlCommand(DbCreateDatabaseScript("15", storeItemCollection), conn))
             {

@@ -146,6 +146,8 @@ namespace Onkayit.Tests
         [InlineData("ayşe KAYA", "12399999999")]
         [InlineData("mehmet ali demir", "55555555555")]
         [InlineData("a b c d", "")]
+        [InlineData("ali", "55555555555,66666666666")] // Turkish case rules (issue 15): "ali" is "ALİ", "yıl" is "YIL"
+        [InlineData("yıl", "77777777777")]
         public void HastaAra_metnin_bicimine_gore_arar(string aramaMetni, string tcler)
         {
             var doktorId = DoktorEkle(7001, "11111111110");
@@ -153,6 +155,8 @@ namespace Onkayit.Tests
             HastaEkle(doktorId, "12399999999", "Ayşe", "Kaya");
             HastaEkle(doktorId, "55555555555", "Mehmet Ali", "Demir");
             HastaEkle(doktorId, "44444444444", "Kayahan", "Tekin");
+            HastaEkle(doktorId, "66666666666", "ALİ", "ÇELİK");
+            HastaEkle(doktorId, "77777777777", "AYŞE", "YILMAZ");
 
             var cevap = Svc.HastaAra(aramaMetni);
 
