@@ -1,5 +1,6 @@
 using Mhrs.MhrsWs;
 using System;
+using System.Globalization;
 using System.Linq;
 using System.ServiceModel;
 using System.Text;
@@ -39,7 +40,10 @@ namespace Mhrs
                 SendTimeout = new TimeSpan(0, 0, 10)
             };
 
-            var endPoint = new EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["MhrsWsAdresi"] ?? "http://mhrsws.sagliknet.saglik.gov.tr/PRSC_MHRS_WS");
+            var endPoint = new EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["MhrsWsAdresi"] ?? "https://mhrsws.sagliknet.saglik.gov.tr/PRSC_MHRS_WS");
+            // The user code and password hash leave this machine only over https.
+            if (!endPoint.Uri.IsLoopback)
+                binding.Security.Mode = BasicHttpSecurityMode.Transport;
 
             _client = new MhrsWsdlClient(binding, endPoint);
         }
@@ -109,9 +113,9 @@ namespace Mhrs
                     YuksekRiskliGebe = rb.YuksekRiskliGebe
                 };
                 if (!string.IsNullOrWhiteSpace(rb.HastaDogumTarihi))
-                    h.DogumTarihi = Convert.ToDateTime(rb.HastaDogumTarihi);
+                    h.DogumTarihi = Convert.ToDateTime(rb.HastaDogumTarihi, CultureInfo.GetCultureInfo("tr-TR"));
                 if (!string.IsNullOrWhiteSpace(rb.TarihBilgileri.BaslangicTarihi))
-                    h.RandevuZamani = Convert.ToDateTime(rb.TarihBilgileri.BaslangicTarihi);
+                    h.RandevuZamani = Convert.ToDateTime(rb.TarihBilgileri.BaslangicTarihi, CultureInfo.GetCultureInfo("tr-TR"));
                 if (rb.VatandasTelefonBilgileri?.Length > 0)
                     h.Telefon = rb.VatandasTelefonBilgileri.Select(s => new HastaTelefon
                     {
@@ -126,7 +130,10 @@ namespace Mhrs
 
         public void Dispose()
         {
-            _client.Close();
+            if (_client.State == CommunicationState.Faulted)
+                _client.Abort();
+            else
+                _client.Close();
             ((IDisposable)_client)?.Dispose();
         }
     }

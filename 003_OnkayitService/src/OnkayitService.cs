@@ -67,16 +67,17 @@ namespace Onkayit.Service
         }
 
 
-        public async void SozlukleriGuncelle()
+        public void SozlukleriGuncelle()
         {
+            // Each step is waited for here, so a failure reaches the caller as a fault.
             using (var fcd = new SozlukFacade())
             {
-                await fcd.SkrsIlSorgula();
-                await fcd.SkrsIlceSorgula();
-                await fcd.SkrsBucakSorgula();
-                await fcd.SkrsKoySorgula();
-                await fcd.SkrsMahalleSorgula();
-                await fcd.SkrsKurumSorgula();
+                fcd.SkrsIlSorgula().GetAwaiter().GetResult();
+                fcd.SkrsIlceSorgula().GetAwaiter().GetResult();
+                fcd.SkrsBucakSorgula().GetAwaiter().GetResult();
+                fcd.SkrsKoySorgula().GetAwaiter().GetResult();
+                fcd.SkrsMahalleSorgula().GetAwaiter().GetResult();
+                fcd.SkrsKurumSorgula().GetAwaiter().GetResult();
             }
         }
 
@@ -577,7 +578,7 @@ namespace Onkayit.Service
                             return c;
                         }
                     }
-                    if (doktorDto.Id == 0)
+                    if (doktorDto.Id == 0 && !string.IsNullOrWhiteSpace(doktorDto.TcKimlikNo))
                     {
                         if (ctxt.Doktorlar.Any(t => t.TcKimlikNo == doktorDto.TcKimlikNo))
                         {

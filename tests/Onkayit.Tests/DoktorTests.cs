@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using Onkayit.EF;
 using Onkayit.EF.Entities;
 using Onkayit.EF.Enums;
@@ -86,6 +88,9 @@ namespace Onkayit.Tests
 
             Assert.True(durum.Basarili, durum.Mesaj);
             Assert.Equal("Cem", Svc.GetDoktorByBirimNo(7002).Kayit.Ad);
+            // A second one without a TC number is no duplicate of the first.
+            durum = Svc.SetDoktor(new DoktorDto { BirimNo = 7003, TcKimlikNo = "", Unvan = "Dr.", Ad = "Can", Soyad = "Tan", Turu = DoktorTuru.AsmDisinda });
+            Assert.True(durum.Basarili, durum.Mesaj);
         }
 
         [Fact]
@@ -234,6 +239,14 @@ namespace Onkayit.Tests
             Assert.Equal(3, d.ToplamMuayeneOlan);
             Assert.Equal(3, d.ToplamSiraBekleyen);
             Assert.Equal(bugun.AddHours(9.75), d.SonAlinanRandevuSaati);
+            // A client that deserializes the contract keeps the waiting guest in the total.
+            var ser = new DataContractSerializer(typeof(DoktorCalismaDurumuDto));
+            using (var m = new MemoryStream())
+            {
+                ser.WriteObject(m, d);
+                m.Position = 0;
+                Assert.Equal(3, ((DoktorCalismaDurumuDto)ser.ReadObject(m)).ToplamSiraBekleyen);
+            }
         }
 
         [Fact]

@@ -36,6 +36,26 @@ namespace Onkayit.Tests
         }
 
         [Fact]
+        public void MhrsRandevulariAktar_kaydedilemeyen_randevudan_sonrakileri_aktarir()
+        {
+            AyarKaydet();
+            DoktorEkle(100001, "20000000114");
+            using (var db = new OnKayitContext())
+            {
+                // The 09:00 appointment's patient cannot be saved.
+                db.Database.ExecuteSqlCommand("ALTER TABLE \"Hastas\" ADD CONSTRAINT ayse_yok CHECK (\"TcKimlikNo\" <> '" + Ayse + "')");
+                try
+                {
+                    var durum = Svc.MhrsRandevulariAktar();
+
+                    Assert.Equal(-6, durum.Kod);
+                    Assert.Equal("10000000528", db.SiraTakipler.Select(s => s.Hasta.TcKimlikNo).Single());
+                }
+                finally { db.Database.ExecuteSqlCommand("ALTER TABLE \"Hastas\" DROP CONSTRAINT ayse_yok"); }
+            }
+        }
+
+        [Fact]
         public void MhrsRandevulariAktarByDoktor_doktorun_randevularini_bir_kez_aktarir()
         {
             AyarKaydet();

@@ -56,6 +56,20 @@ namespace Onkayit.Tests
         }
 
         [Fact]
+        public void SetHastaSiraAl_uss_gebelik_sorgusu_reddedilince_gebeligi_korur()
+        {
+            AyarKaydet();
+            var doktorId = DoktorEkle(100001, "20000000114", sifre: "yanlis");
+            TakvimEkle(doktorId);
+            var hastaId = HastaEkle(doktorId, Ayse, gebe: true);
+
+            var c = Svc.SetHastaSiraAl(Ayse, SiraTakipMuayeneTuru.Muayene, SiraTakipKaynak.WinApp);
+
+            Assert.True(c.Durum.Basarili, c.Durum.Mesaj);
+            Assert.True(Svc.GetHasta(hastaId).Kayit.Gebe);
+        }
+
+        [Fact]
         public void SetHastaSiraAl_kioskta_temasli_hastaya_sira_vermez()
         {
             AyarKaydet(a => a.KioskTemasliHastayaSiraVerme = true);

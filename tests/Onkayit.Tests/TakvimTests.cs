@@ -135,6 +135,8 @@ namespace Onkayit.Tests
 
             // Bitiş günü dahil değil: pazartesiden ertesi pazartesiye, hafta sonu atlanır.
             Assert.True(Svc.SetDoktorTakvimBetweenDays(Pazartesi, Pazartesi.AddDays(7), dto).Basarili);
+            // Again from the same days at 10:00: every day has its calendar already.
+            Assert.True(Svc.SetDoktorTakvimBetweenDays(Pazartesi.AddHours(10), Pazartesi.AddDays(7), dto).Basarili);
 
             var liste = Svc.GetDoktorTakvimList(doktorId).Kayitlar;
             Assert.Equal(Enumerable.Range(0, 5).Select(i => Pazartesi.AddDays(i)), liste.Select(t => t.Tarih));
@@ -150,6 +152,7 @@ namespace Onkayit.Tests
 
             Assert.True(Svc.CreateDefaultDoktorTakvim(Pazartesi, doktorId).Basarili);
             Assert.True(Svc.CreateDefaultDoktorTakvim(Pazartesi, doktorId).Basarili);
+            Assert.True(Svc.CreateDefaultDoktorTakvim(Pazartesi.AddHours(10), doktorId).Basarili);
 
             var t = Svc.GetDoktorTakvimList(doktorId).Kayitlar.Single();
             Assert.Equal(Pazartesi, t.Tarih);
@@ -167,6 +170,7 @@ namespace Onkayit.Tests
             TakvimEkle(takvimli, Pazartesi, 7);
 
             Assert.True(Svc.CreateDefaultDoktorTakvimForAll(Pazartesi).Basarili);
+            Assert.True(Svc.CreateDefaultDoktorTakvimForAll(Pazartesi.AddHours(10)).Basarili);
 
             Assert.Equal(100, Svc.GetDoktorTakvimList(takvimsiz).Kayitlar.Single().HastaSayisi);
             Assert.Equal(7, Svc.GetDoktorTakvimList(takvimli).Kayitlar.Single().HastaSayisi);

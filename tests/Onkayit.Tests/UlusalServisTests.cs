@@ -1,7 +1,6 @@
 using System;
-using System.Diagnostics;
+using System.IO;
 using System.Linq;
-using System.Threading;
 using Onkayit.EF;
 using Onkayit.EF.Enums;
 using Onkayit.Service.Dto;
@@ -32,14 +31,6 @@ namespace Onkayit.Tests
             Assert.True(durum.Basarili, durum.Mesaj);
         }
 
-        /// <summary>SozlukleriGuncelle is async void: waits (bounded) until its last step, the institutions, is saved.</summary>
-        static void KurumlarGelene(OnKayitContext db)
-        {
-            var sure = Stopwatch.StartNew();
-            while (db.SkrsKurumlar.Count() < 3 && sure.Elapsed < TimeSpan.FromSeconds(15))
-                Thread.Sleep(100);
-        }
-
         [Fact]
         public void SozlukleriGuncelle_skrs_tablolarini_doldurur()
         {
@@ -47,10 +38,29 @@ namespace Onkayit.Tests
 
             using (var db = new OnKayitContext())
             {
-                KurumlarGelene(db);
                 Assert.Equal(new[] { 2, 4, 3, 4, 5, 3 }, new[] { db.SkrsIller.Count(), db.SkrsIlceler.Count(), db.SkrsBucaklar.Count(),
                     db.SkrsKoyler.Count(), db.SkrsMahalleler.Count(), db.SkrsKurumlar.Count() });
                 Assert.False(db.SkrsMahalleler.Single(m => m.Id == 40005).Aktif);
+            }
+        }
+
+        [Fact]
+        public void SozlukleriGuncelle_skrs_cevap_vermezse_hatayi_bildirir()
+        {
+            // A domain of its own whose settings point SKRS at a port where nothing listens.
+            var kurulum = AppDomain.CurrentDomain.SetupInformation;
+            var ayarlar = Path.GetTempFileName();
+            File.WriteAllText(ayarlar, File.ReadAllText(kurulum.ConfigurationFile).Replace("127.0.0.1:8711", "127.0.0.1:8719"));
+            kurulum.ConfigurationFile = ayarlar;
+            var alan = AppDomain.CreateDomain("SkrsYok", null, kurulum);
+            try
+            {
+                Assert.ThrowsAny<Exception>(() => alan.DoCallBack(() => new Service.OnkayitService().SozlukleriGuncelle()));
+            }
+            finally
+            {
+                AppDomain.Unload(alan);
+                File.Delete(ayarlar);
             }
         }
 
@@ -67,7 +77,6 @@ namespace Onkayit.Tests
 
             using (var db = new OnKayitContext())
             {
-                KurumlarGelene(db);
                 Assert.Equal(new[] { "40003 YENİKÖY MAH.", "40005 ESKİ MAH." }, db.SkrsMahalleler.OrderBy(m => m.Id).ToList().Select(m => m.Id + " " + m.Ad));
             }
         }

@@ -35,9 +35,9 @@ namespace Onkayit.Service.Dto
         public int MuayeneOlanMisafirSayisi { get; set; }
 
         /// <summary>
-        /// This has no DataMember, so it is never serialized alone. It reaches clients only inside
-        /// ToplamSiraBekleyen.
+        /// Serialized too, so a client that deserializes this contract keeps it in ToplamSiraBekleyen.
         /// </summary>
+        [DataMember]
         public int SiraBekleyenMisafirSayisi { get; set; }
 
         [DataMember]
@@ -59,8 +59,8 @@ namespace Onkayit.Service.Dto
         [DataMember]
         public int ToplamSiraBekleyen
         {
-            // For example, 5 waiting patients and 3 waiting guests give 8. On the receiving side
-            // the guest count is 0, because it is not serialized.
+            // For example, 5 waiting patients and 3 waiting guests give 8, on the receiving side
+            // too.
             get
             {
                 return SiraBekleyenHastaSayisi + SiraBekleyenMisafirSayisi;

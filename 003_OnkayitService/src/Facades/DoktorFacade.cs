@@ -91,9 +91,8 @@ namespace Onkayit.Service.Facades
 
         internal void CreateDefaultDoktorTakvim(DateTime tarih, int doktorId)
         {
-            // The match uses the full tarih value, so a tarih carrying a time of day never equals
-            // a truncated date; that makes the check always fail and the record gets added again.
-            if (Db.DoktorTakvimler.Any(t => t.DoktorId == doktorId && DbFunctions.TruncateTime(t.Tarih) == tarih))
+            // The match is on the day, so a tarih carrying a time of day finds that day's record.
+            if (Db.DoktorTakvimler.Any(t => t.DoktorId == doktorId && DbFunctions.TruncateTime(t.Tarih) == tarih.Date))
                 return;
 
             var takvim = CreateDefaultTakvim(tarih);
@@ -116,9 +115,8 @@ namespace Onkayit.Service.Facades
 
             foreach (var date in workDays)
             {
-                // The dates from GetWorkDays keep the start date's time, so this day-level match
-                // only holds when startDate is at midnight.
-                var any = Db.DoktorTakvimler.Any(t => t.DoktorId == dto.DoktorId && DbFunctions.TruncateTime(t.Tarih) == date);
+                // The dates from GetWorkDays keep the start date's time, so the match is on the day.
+                var any = Db.DoktorTakvimler.Any(t => t.DoktorId == dto.DoktorId && DbFunctions.TruncateTime(t.Tarih) == date.Date);
 
                 if (any)
                     continue;
@@ -148,13 +146,13 @@ namespace Onkayit.Service.Facades
 
         /// <summary>
         /// Adds the default calendar in one save for every active doctor of type Doktor with no
-        /// record on tarih. The match only holds when tarih has no time part.
+        /// record on the day of tarih.
         /// </summary>
         internal void CreateDefaultDoktorTakvim(DateTime tarih)
         {
             //Herhangi bir takvim kaydı olmayan doktorların verilen tarih için varsayılan kayıt oluştur
             var doktorIds = Db.Doktorlar.Where(d => d.Aktif && d.Turu == DoktorTuru.Asmde)
-                .Where(d => !Db.DoktorTakvimler.Any(t => t.DoktorId == d.Id && DbFunctions.TruncateTime(t.Tarih) == tarih))
+                .Where(d => !Db.DoktorTakvimler.Any(t => t.DoktorId == d.Id && DbFunctions.TruncateTime(t.Tarih) == tarih.Date))
                 .Select(d => d.Id).ToList();
 
             foreach (var doktorId in doktorIds)

@@ -183,9 +183,11 @@ namespace Onkayit.Service.Facades
             using (var ussSvc = new UssYws.UssSvc(ussKullanici, ussSifre, ussUygulamaKodu))
             {
                 var bildirimCevap = ussSvc.GetKisiyeAitGebelikBildirimListesi(hasta.TcKimlikNo);
-                // Both calls run before the flags are reset, so if either call throws, the patient
-                // keeps their earlier Gebe and Lohusa values.
+                // Both calls run before the flags are reset, so if either call throws or replies
+                // without a result, the patient keeps their earlier Gebe and Lohusa values.
                 var sonlanmaCevap = ussSvc.GetKisiyeAitGebelikSonucListesi(hasta.TcKimlikNo);
+                if (bildirimCevap?.Sonuc == null || sonlanmaCevap?.Sonuc == null)
+                    throw new Exception("Gebelik bilgisi sorgulanamadı! " + (bildirimCevap?.Mesaj ?? sonlanmaCevap?.Mesaj));
 
                 hasta.Gebe = false;
                 hasta.Lohusa = false;

@@ -129,8 +129,8 @@ namespace Onkayit.Service.Facades
             SiraTakipHastaTuru hastaTuru = SiraTakipHastaTuru.KesinKayitli;
             int doktorId = 0;
             // Only a registered patient of a doctor whose type is Hekim counts as an own patient.
-            // Everyone else follows the guest path.
-            if (hasta.DoktorId == doktor.Id && hasta.Doktor.Turu == DoktorTuru.Asmde)
+            // Everyone else, and a patient with no doctor on record, follows the guest path.
+            if (doktor != null && hasta.DoktorId == doktor.Id && hasta.Doktor.Turu == DoktorTuru.Asmde)
             {
                 //eşleşen hastası
                 var cetvel = _doktorFcd.GetDoktorTakvim(doktor.Id);
@@ -204,7 +204,7 @@ namespace Onkayit.Service.Facades
                 {
                     // When a doctor other than the patient's own is requested, only that doctor is
                     // tried. Otherwise any doctor taking guests can be picked.
-                    doktorId = EsitDagitilacakDoktorBul(hasta.DoktorId != doktor.Id ? new[] { doktor.Id } : null, hastaTuru);
+                    doktorId = EsitDagitilacakDoktorBul(doktor != null && hasta.DoktorId != doktor.Id ? new[] { doktor.Id } : null, hastaTuru);
                     if (doktorId == 0)
                     {
                         durum.Set(-7, "Misafir hasta kabulü yapan tüm doktorlar hasta limitlerini doldurduğu için sıra alınamadı!");
@@ -867,7 +867,7 @@ namespace Onkayit.Service.Facades
                         if (hasta == null)
                             continue;
 
-                        if (randevu.Engelli)
+                        if (randevu.Engelli && !hasta.HastaEngeller.Any(e => e.EngelTuru == HastaEngelTuru.Diger))
                         {
                             hasta.HastaEngeller.Add(new HastaEngel
                             {
@@ -936,8 +936,10 @@ namespace Onkayit.Service.Facades
                     }
                     catch (Exception ex)
                     {
-                        // One failed appointment does not stop the import. Errors are gathered,
-                        // and the overall status becomes -6 with all of them listed.
+                        // One failed appointment does not stop the import: what it added is let go, so
+                        // the next saves do not carry it. Errors are gathered, and the overall status
+                        // becomes -6 with all of them listed.
+                        Db.ChangeTracker.Entries().Where(e => e.State == EntityState.Added).ToList().ForEach(e => e.State = EntityState.Detached);
                         if (sb.Length > 0)
                             sb.AppendLine().AppendLine();
 

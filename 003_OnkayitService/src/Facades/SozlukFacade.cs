@@ -100,8 +100,11 @@ namespace Onkayit.Service.Facades
 		public override void Dispose()
 		{
 			base.Dispose();
-			// The context is released before the service channel is closed.
-			_skrsClient.Close();
+			// The context is released before the service channel is closed; a faulted one is aborted.
+			if (_skrsClient.State == CommunicationState.Faulted)
+				_skrsClient.Abort();
+			else
+				_skrsClient.Close();
 		}
 
 		//ilgili webservice üzerinden sözlükler yenilenir
