@@ -187,7 +187,7 @@ namespace Onkayit.Service.Facades
                 // without a result, the patient keeps their earlier Gebe and Lohusa values.
                 var sonlanmaCevap = ussSvc.GetKisiyeAitGebelikSonucListesi(hasta.TcKimlikNo);
                 if (bildirimCevap?.Sonuc == null || sonlanmaCevap?.Sonuc == null)
-                    throw new Exception("Gebelik bilgisi sorgulanamadı! " + (bildirimCevap?.Mesaj ?? sonlanmaCevap?.Mesaj));
+                    throw new Exception(bildirimCevap?.Mesaj ?? sonlanmaCevap?.Mesaj ?? "Gebelik bilgisi sorgulanamadı!");
 
                 hasta.Gebe = false;
                 hasta.Lohusa = false;
