@@ -1,4 +1,4 @@
-// Onkayit.EF.Enums: üye adları ve değerleri istemci yansısıyla (004 Reference.cs, Reference.2.cs) aynıdır;
+// Onkayit.EF.Enums: üye adları ve değerleri istemci yansısıyla (Onkayit.SvcCmd, OnkayitSvc/Enumlar.cs) aynıdır;
 // DataContractSerializer üye adlarını gönderir.
 namespace Onkayit.EF.Enums
 {

@@ -1,4 +1,58 @@
 namespace Onkayit.SvcCmd.OnkayitSvc {
+    using System.Runtime.Serialization;
+    using System;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DoktorTuru", Namespace="http://schemas.datacontract.org/2004/07/Onkayit.EF.Enums")]
+    public enum DoktorTuru : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Bos = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Asmde = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        AsmDisinda = 2,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="HastaCinsiyet", Namespace="http://schemas.datacontract.org/2004/07/Onkayit.EF.Enums")]
+    public enum HastaCinsiyet : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Bos = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Erkek = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Kadin = 2,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="HastaEngelTuru", Namespace="http://schemas.datacontract.org/2004/07/Onkayit.EF.Enums")]
+    public enum HastaEngelTuru : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Yok = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Bedensel = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Zihinsel = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Gorme = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Isitme = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Diger = 5,
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="SiraTakipDurum", Namespace="http://schemas.datacontract.org/2004/07/Onkayit.EF.Enums")]
     public enum SiraTakipDurum : int {
@@ -134,5 +188,19 @@ namespace Onkayit.SvcCmd.OnkayitSvc {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         GazilerVeSehitYakinlari = 7,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SiraTakipKaynak", Namespace="http://schemas.datacontract.org/2004/07/Onkayit.EF.Enums")]
+    public enum SiraTakipKaynak : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Bos = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        WinApp = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Kiosk = 2,
     }
 }

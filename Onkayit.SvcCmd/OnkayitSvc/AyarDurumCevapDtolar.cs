@@ -1,4 +1,4 @@
-// Data contracts and the SiraTakipKaynak enum the client names, written in the form svcutil generates from the service.
+// Data contracts the client names, written in the form svcutil generates from the service.
 namespace Onkayit.SvcCmd.OnkayitSvc {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -1493,19 +1493,5 @@ namespace Onkayit.SvcCmd.OnkayitSvc {
     [System.Runtime.Serialization.DataContractAttribute(Name="CevapSkrsKurumListDto", Namespace="http://schemas.datacontract.org/2004/07/Onkayit.Service.Dto.Cevap")]
     [System.SerializableAttribute()]
     public class CevapSkrsKurumListDto : Onkayit.SvcCmd.OnkayitSvc.BaseCevapListDtoOfSkrsKurumDtopdyW3Jev {
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="SiraTakipKaynak", Namespace="http://schemas.datacontract.org/2004/07/Onkayit.EF.Enums")]
-    public enum SiraTakipKaynak : int {
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Bos = 0,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        WinApp = 1,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Kiosk = 2,
     }
 }
