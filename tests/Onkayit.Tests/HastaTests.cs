@@ -146,7 +146,7 @@ namespace Onkayit.Tests
         [InlineData("ayşe KAYA", "12399999999")]
         [InlineData("mehmet ali demir", "55555555555")]
         [InlineData("a b c d", "")]
-        [InlineData("ali", "55555555555,66666666666")] // Turkish case rules (issue 15): "ali" is "ALİ", "yıl" is "YIL"
+        [InlineData("ali", "55555555555,66666666666")] // Turkish case rules: "ali" is "ALİ", "yıl" is "YIL"
         [InlineData("yıl", "77777777777")]
         public void HastaAra_metnin_bicimine_gore_arar(string aramaMetni, string tcler)
         {

@@ -9,7 +9,7 @@ using E = Onkayit.EF.Enums;
 
 namespace Onkayit.Tests
 {
-    /// <summary>Job 19 (issue 11): the client library (004) against the service hosted as Onkayit.OnStart hosts it.</summary>
+    /// <summary>The client library (Onkayit.SvcCmd) against the service hosted as Onkayit.OnStart hosts it.</summary>
     public class IstemciTests : VeriTabaniTesti, IDisposable
     {
         // As Onkayit.OnStart: a ServiceHost whose endpoint and address come from App.config.

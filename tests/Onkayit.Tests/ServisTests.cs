@@ -19,7 +19,7 @@ namespace Onkayit.Tests
         }
 
         /// <summary>
-        /// Issue 14: on a fresh start (database dropped, a new AppDomain where EF has not initialized OnKayitContext),
+        /// On a fresh start (database dropped, a new AppDomain where EF has not initialized OnKayitContext),
         /// GetServiceStatus creates the database and it still holds the anonymous doctor HastaSorgula falls back to.
         /// </summary>
         [Fact]

@@ -9,7 +9,7 @@ using Xunit;
 namespace Onkayit.Tests
 {
     /// <summary>
-    /// Jobs that call the national services (SKRS, KPS, USS), run against the stand-in stubs/UlusalServisler
+    /// Operations that call the national services (SKRS, KPS, USS), run against the stand-in stubs/UlusalServisler
     /// and its data (veri.json): AYŞE 10000000146 pregnant, FATMA 10000000214 postpartum, ALİ 10000000382 Belde address,
     /// ELİF 10000000450 without a family doctor unit, MERVE 10000000696 of an outside unit (100003).
     /// </summary>

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Onkayit.Tests
 {
-    /// <summary>Job 1/2 (issue 9): the program's ServiceBase opens and closes the WCF host as mono-service drives it.</summary>
+    /// <summary>The program's ServiceBase opens and closes the WCF host as mono-service drives it.</summary>
     public class WinSvcTests
     {
         [Fact]
