@@ -17,7 +17,7 @@ namespace Mhrs
         private readonly string _sifre;
         private readonly string _uygulamaKodu;
         private readonly int _kurumKodu;
-        private readonly string _hekimHekimTc;
+        private readonly string _hekimTc;
         private readonly MhrsWsdlClient _client;
 
         public MhrsSvc(string hekimTc, string sifre, int birimNo, string uygulamaKodu)
@@ -26,7 +26,7 @@ namespace Mhrs
             _sifre = ConvertToSha1(sifre);
             _uygulamaKodu = uygulamaKodu;
             _kurumKodu = birimNo;
-            _hekimHekimTc = hekimTc;
+            _hekimTc = hekimTc;
 
             var binding = new BasicHttpBinding
             {
@@ -81,7 +81,7 @@ namespace Mhrs
                 YetkilendirmeGirisBilgileri = GetKullaniciBilgi(),
                 KurumBilgileri = GetKurumBilgileri(),
                 KlinikKodu = cKlinikKodu,
-                HekimKodu = _hekimHekimTc,
+                HekimKodu = _hekimTc,
                 TarihBilgileri = new TarihBilgileriType
                 {
                     BaslangicTarihi = tarih1.ToString("dd.MM.yyyy"),
@@ -89,19 +89,19 @@ namespace Mhrs
                 }
             };
 
-            var res = _client.KurumRandevuSorgulamaObj(req);
+            var resp = _client.KurumRandevuSorgulamaObj(req);
 
-            var r = new MhrsListResult<HastaRandevu>
+            var res = new MhrsListResult<HastaRandevu>
             {
-                Basarili = res.TemelCevapBilgileri.ServisBasarisi,
-                Mesaj = res.TemelCevapBilgileri.Aciklama,
+                Basarili = resp.TemelCevapBilgileri.ServisBasarisi,
+                Mesaj = resp.TemelCevapBilgileri.Aciklama,
                 Data = new List<HastaRandevu>()
             };
 
-            if (!r.Basarili || res.KurumRandevuBilgileri == null)
-                return r;
+            if (!res.Basarili || resp.KurumRandevuBilgileri == null)
+                return res;
 
-            foreach (var rb in res.KurumRandevuBilgileri.Where(x => x.KayitDurumKodu == 1))
+            foreach (var rb in resp.KurumRandevuBilgileri.Where(x => x.KayitDurumKodu == 1))
             {
                 var h = new HastaRandevu
                 {
@@ -122,10 +122,10 @@ namespace Mhrs
                         Tur = s.NumaraTipi,
                         Telefon = s.AlanKodu + s.TelefonNo
                     }).ToList();
-                r.Data.Add(h);
+                res.Data.Add(h);
             }
 
-            return r;
+            return res;
         }
 
         public void Dispose()

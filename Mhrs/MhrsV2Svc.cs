@@ -17,7 +17,7 @@ namespace Mhrs
         private readonly string _sifre;
         private readonly string _uygulamaKodu;
         private readonly int _kurumKodu;
-        private readonly string _hekimHekimTc;
+        private readonly string _hekimTc;
         private readonly string _serviceURL = System.Configuration.ConfigurationManager.AppSettings["MhrsV2Adresi"] ?? "https://prd.mhrs.gov.tr/api/rs/";
         private readonly JsonSerializerSettings _serializerSettings =
             new JsonSerializerSettings { ContractResolver = new DefaultContractResolver { NamingStrategy = new CamelCaseNamingStrategy() }, NullValueHandling = NullValueHandling.Ignore };
@@ -28,7 +28,7 @@ namespace Mhrs
             _sifre = sifre;
             _uygulamaKodu = uygulamaKodu;
             _kurumKodu = birimNo;
-            _hekimHekimTc = hekimTc;
+            _hekimTc = hekimTc;
         }
 
         CultureInfo CreateMhrsCulture()
@@ -53,15 +53,15 @@ namespace Mhrs
             return c;
         }
 
-        private class MsrsDto { }
+        private class MhrsDto { }
 
-        private class MesajDto: MsrsDto
+        private class MesajDto: MhrsDto
         {
             public string Kodu { get; set; }
             public string Mesaj { get; set; }
         }
 
-        private class ResponseDto: MsrsDto
+        private class ResponseDto: MhrsDto
         {
             public string HttpStatus { get; set; }
             public string Lang { get; set; }
@@ -81,19 +81,19 @@ namespace Mhrs
             public System.Collections.Generic.List<T> Data { get; set; }
         }
 
-        private class ValTextDto: MsrsDto
+        private class ValTextDto: MhrsDto
         {
             public int Val { get; set; }
             public string ValText { get; set; }
         }
 
-        private class ValTextStrDto : MsrsDto
+        private class ValTextStrDto : MhrsDto
         {
             public string Val { get; set; }
             public string ValText { get; set; }
         }
 
-        private class KullaniciGirisBilgileriDto: MsrsDto
+        private class KullaniciGirisBilgileriDto: MhrsDto
         {
             public long KullaniciAdi { get; set; }
             public int KurumKodu { get; set; }
@@ -101,7 +101,7 @@ namespace Mhrs
             public string UygulamaKodu { get; set; }
         }
 
-        private class TokenDto: MsrsDto
+        private class TokenDto: MhrsDto
         {
             public ValTextDto GirisTipi { get; set; }
             public string IslemKanali { get; set; }
@@ -117,7 +117,7 @@ namespace Mhrs
         {
             var dto = new KullaniciGirisBilgileriDto
             {
-                KullaniciAdi = Convert.ToInt64(_hekimHekimTc),
+                KullaniciAdi = Convert.ToInt64(_hekimTc),
                 Parola = _sifre,
                 KurumKodu = _kurumKodu,
                 UygulamaKodu = _uygulamaKodu,
@@ -148,7 +148,7 @@ namespace Mhrs
         }
 
 
-        private class KurumRandevuBilgileriSorgulamaTalepDto: MsrsDto
+        private class KurumRandevuBilgileriSorgulamaTalepDto: MhrsDto
         {
             public int? AksiyonId { get; set; }
             public int? GerceklesmeDurumu { get; set; }
@@ -160,7 +160,7 @@ namespace Mhrs
             public string StrBitisZamani { get; set; }
         }
 
-        private class KurumRandevuBilgileriSorgulamaCevapDto: MsrsDto
+        private class KurumRandevuBilgileriSorgulamaCevapDto: MhrsDto
         {
             public string AksiyonAdi { get; set; }
             public int AksiyonId { get; set; }
@@ -208,8 +208,8 @@ namespace Mhrs
                     AksiyonId = null,
                     GerceklesmeDurumu = null,
                     KayitDurumKodu = 1,
-                    HekimTcKimlikNo = Convert.ToInt64(_hekimHekimTc),
-                    IslemYapanTcKimlikNo = Convert.ToInt64(_hekimHekimTc),
+                    HekimTcKimlikNo = Convert.ToInt64(_hekimTc),
+                    IslemYapanTcKimlikNo = Convert.ToInt64(_hekimTc),
                     IslemYapilanKurumKodu = _kurumKodu,
                     StrBaslangicZamani = new DateTime(tarih1.Year, tarih1.Month, tarih1.Day, 7, 0, 0).ToString(cul),
                     StrBitisZamani = new DateTime(tarih2.Year, tarih2.Month, tarih2.Day, 18, 0, 0).ToString(cul) 
