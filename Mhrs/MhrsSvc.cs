@@ -31,9 +31,9 @@ namespace Mhrs
             var binding = new BasicHttpBinding
             {
                 Name = "MhrsBasicHttpBinding",
-                MaxBufferPoolSize = 2147483647,
+                MaxBufferPoolSize = Int32.MaxValue,
                 MaxBufferSize = Int32.MaxValue,
-                MaxReceivedMessageSize = 2147483647,
+                MaxReceivedMessageSize = Int32.MaxValue,
                 CloseTimeout = new TimeSpan(0, 0, 10),
                 OpenTimeout = new TimeSpan(0, 0, 10),
                 ReceiveTimeout =new TimeSpan(0, 0, 10),
