@@ -9,7 +9,7 @@ namespace Onkayit.WinSvc
 {
     public class Onkayit : ServiceBase
     {
-        ServiceHost _mHost = null;
+        ServiceHost _host = null;
         private IContainer components = null;
 
         public Onkayit()
@@ -22,27 +22,27 @@ namespace Onkayit.WinSvc
         }
         protected override void OnStart(string[] args)
         {
-            _mHost?.Close();
+            _host?.Close();
 
-            if (_mHost == null)
-                _mHost = new ServiceHost(typeof(OnkayitService));
+            if (_host == null)
+                _host = new ServiceHost(typeof(OnkayitService));
             
             // This is a process-wide setting, made before the host opens, so outgoing connections
             // from the service use TLS 1.2 only.
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
 
             
-            _mHost.Open();
+            _host.Open();
         }
 
         protected override void OnStop()
         {
-            if (_mHost != null)
+            if (_host != null)
             {
-                _mHost.Close();
+                _host.Close();
                 // Cleared so the next OnStart builds a new host, because a closed ServiceHost
                 // cannot be opened again.
-                _mHost = null;
+                _host = null;
             }
         }
 

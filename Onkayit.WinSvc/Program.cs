@@ -56,34 +56,34 @@ namespace Onkayit.WinSvc
                         service.WaitForStatus(ServiceControllerStatus.Running, timeout);
                         break;
                     case "--stop":
-                        ServiceController stopservice = new ServiceController(svc.ServiceName);
-                        if (stopservice.Status == ServiceControllerStatus.Stopped)
+                        ServiceController stopService = new ServiceController(svc.ServiceName);
+                        if (stopService.Status == ServiceControllerStatus.Stopped)
                         {
                             break;
                         }
-                        stopservice.Stop();
-                        var stoptimeout = new TimeSpan(0, 0, 20);
-                        stopservice.WaitForStatus(ServiceControllerStatus.Stopped, stoptimeout);
+                        stopService.Stop();
+                        var stopTimeout = new TimeSpan(0, 0, 20);
+                        stopService.WaitForStatus(ServiceControllerStatus.Stopped, stopTimeout);
                         break;
                     case "--startSqlServer":
-                        ServiceController service_ = new ServiceController(cSqlServerServiceName);
-                        if (service_.Status == ServiceControllerStatus.Running)
+                        ServiceController sqlService = new ServiceController(cSqlServerServiceName);
+                        if (sqlService.Status == ServiceControllerStatus.Running)
                         {
                             break;
                         }
-                        service_.Start();
-                        var timeout_ = new TimeSpan(0, 0, 20);
-                        service_.WaitForStatus(ServiceControllerStatus.Running, timeout_);
+                        sqlService.Start();
+                        var sqlTimeout = new TimeSpan(0, 0, 20);
+                        sqlService.WaitForStatus(ServiceControllerStatus.Running, sqlTimeout);
                         break;
                     case "--stopSqlServer":
-                        ServiceController stopservice_ = new ServiceController(cSqlServerServiceName);
-                        if (stopservice_.Status == ServiceControllerStatus.Stopped)
+                        ServiceController stopSqlService = new ServiceController(cSqlServerServiceName);
+                        if (stopSqlService.Status == ServiceControllerStatus.Stopped)
                         {
                             break;
                         }
-                        stopservice_.Stop();
-                        var stoptimeout_ = new TimeSpan(0, 0, 20);
-                        stopservice_.WaitForStatus(ServiceControllerStatus.Stopped, stoptimeout_);
+                        stopSqlService.Stop();
+                        var stopSqlTimeout = new TimeSpan(0, 0, 20);
+                        stopSqlService.WaitForStatus(ServiceControllerStatus.Stopped, stopSqlTimeout);
                         break;
                     case "--createdb":
                         using (var context = new OnKayitContext())
