@@ -99,7 +99,7 @@ namespace Onkayit.Service
                         c.Kayit.CopyFrom(ayar);
                     }
                     else
-                        c.Durum.Set(-2, "Ayarlar tablosunda");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "Ayarlar tablosunda");
                 }
             }
             catch (Exception ex)
@@ -116,42 +116,42 @@ namespace Onkayit.Service
             {
                 if (ayarDto.KurumId <= 0)
                 {
-                    c.Set(-7, "Kurum seçilmeden kayıt işlemine devam edilemez!");
+                    c.Set(Mesajlar.IsKuraliHatasi, "Kurum seçilmeden kayıt işlemine devam edilemez!");
                     return c;
                 }
                 if (ayarDto.KurumIlId <= 0)
                 {
-                    c.Set(-7, "Kurum il seçilmeden kayıt işlemine devam edilemez!");
+                    c.Set(Mesajlar.IsKuraliHatasi, "Kurum il seçilmeden kayıt işlemine devam edilemez!");
                     return c;
                 }
                 if (ayarDto.HekimBirimNo <= 0)
                 {
-                    c.Set(-7, "Hekim birim no girilmeden kayıt işlemine devam edilemez!");
+                    c.Set(Mesajlar.IsKuraliHatasi, "Hekim birim no girilmeden kayıt işlemine devam edilemez!");
                     return c;
                 }
                 if (string.IsNullOrWhiteSpace(ayarDto.MernisKullanici))
                 {
-                    c.Set(-7, "Mernis kullanıcı adı girilmeden kayıt işlemine devam edilemez!");
+                    c.Set(Mesajlar.IsKuraliHatasi, "Mernis kullanıcı adı girilmeden kayıt işlemine devam edilemez!");
                     return c;
                 }
                 if (string.IsNullOrWhiteSpace(ayarDto.MernisSifre))
                 {
-                    c.Set(-7, "Mernis şifresi girilmeden kayıt işlemine devam edilemez!");
+                    c.Set(Mesajlar.IsKuraliHatasi, "Mernis şifresi girilmeden kayıt işlemine devam edilemez!");
                     return c;
                 }
                 if (string.IsNullOrWhiteSpace(ayarDto.SaglikNetKullanici))
                 {
-                    c.Set(-7, "Sağlık net kullanıcı adı girilmeden kayıt işlemine devam edilemez!");
+                    c.Set(Mesajlar.IsKuraliHatasi, "Sağlık net kullanıcı adı girilmeden kayıt işlemine devam edilemez!");
                     return c;
                 }
                 if (string.IsNullOrWhiteSpace(ayarDto.SaglikNetSifre))
                 {
-                    c.Set(-7, "Sağlık net şifresi girilmeden kayıt işlemine devam edilemez!");
+                    c.Set(Mesajlar.IsKuraliHatasi, "Sağlık net şifresi girilmeden kayıt işlemine devam edilemez!");
                     return c;
                 }
                 if (string.IsNullOrWhiteSpace(ayarDto.SaglikNetUygulamaKodu))
                 {
-                    c.Set(-7, "Sağlık net uygulama girilmeden kayıt işlemine devam edilemez!");
+                    c.Set(Mesajlar.IsKuraliHatasi, "Sağlık net uygulama girilmeden kayıt işlemine devam edilemez!");
                     return c;
                 }
 
@@ -181,7 +181,7 @@ namespace Onkayit.Service
                     var liste = fcd.HastaAra(aramaMetni);
                     c.Kayitlar.AddRange(liste);
                     if (!c.Kayitlar.Any())
-                        c.Durum.Set(-2, "Veritabanında hasta");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "Veritabanında hasta");
                 }
             }
             catch (Exception ex)
@@ -224,7 +224,7 @@ namespace Onkayit.Service
 
                     c.Kayitlar.AddRange(qry);
                     if (!c.Kayitlar.Any())
-                        c.Durum.Set(-2, "Veritabanında hasta");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "Veritabanında hasta");
                 }
             }
             catch (Exception ex)
@@ -248,7 +248,7 @@ namespace Onkayit.Service
 
                     c.Kayitlar.AddRange(qry);
                     if (!c.Kayitlar.Any())
-                        c.Durum.Set(-2, "[Doktor ID: " + doktorId + "]");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "[Doktor ID: " + doktorId + "]");
                 }
             }
             catch (Exception ex)
@@ -267,7 +267,7 @@ namespace Onkayit.Service
                 {
                     c.Kayit = fcd.GetHasta(id);
                     if (c.Kayit == null)
-                        c.Durum.Set(-2, "[Hasta ID: " + id + "]");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "[Hasta ID: " + id + "]");
                 }
             }
             catch (Exception ex)
@@ -286,7 +286,7 @@ namespace Onkayit.Service
                 {
                     c.Kayit = fcd.GetHasta(tckimlikNo);
                     if (c.Kayit == null)
-                        c.Durum.Set(-2, "[Hasta TC: " + tckimlikNo + "]");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "[Hasta TC: " + tckimlikNo + "]");
                 }
             }
             catch (Exception ex)
@@ -318,7 +318,7 @@ namespace Onkayit.Service
                 }
 
                 if (saklanamayanlar.Length > 0)
-                    c.Set(-6, saklanamayanlar.ToString());
+                    c.Set(Mesajlar.YiginIslemSirasindaProblemlerOlustu, saklanamayanlar.ToString());
             }
             catch (Exception ex)
             {
@@ -392,7 +392,7 @@ namespace Onkayit.Service
                 {
                     c.Kayit = fcd.GetDoktor(id);
                     if (c.Kayit == null)
-                        c.Durum.Set(-2, "[ID: " + id + "]");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "[ID: " + id + "]");
                 }
             }
             catch (Exception ex)
@@ -411,7 +411,7 @@ namespace Onkayit.Service
                 {
                     c.Kayit = fcd.GetDoktorByBirimNo(birimNo);
                     if (c.Kayit == null)
-                        c.Durum.Set(-2, "[BirimNo: " + birimNo + "]");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "[BirimNo: " + birimNo + "]");
                 }
             }
             catch (Exception ex)
@@ -431,7 +431,7 @@ namespace Onkayit.Service
                     var liste = fcd.GetDoktorDtoQry();
                     c.Kayitlar.AddRange(liste);
                     if (!c.Kayitlar.Any())
-                        c.Durum.Set(-2, "Doktorlar tablosunda");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "Doktorlar tablosunda");
                 }
             }
             catch (Exception ex)
@@ -451,7 +451,7 @@ namespace Onkayit.Service
                     var liste = fcd.GetDoktorDtoQry(turu);
                     c.Kayitlar.AddRange(liste);
                     if (!c.Kayitlar.Any())
-                        c.Durum.Set(-2, "Doktorlar tablosunda");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "Doktorlar tablosunda");
                 }
             }
             catch (Exception ex)
@@ -471,7 +471,7 @@ namespace Onkayit.Service
                     var liste = fcd.GetDoktorOzetDtoQry();
                     c.Kayitlar.AddRange(liste);
                     if (!c.Kayitlar.Any())
-                        c.Durum.Set(-2, "Doktorlar tablosunda");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "Doktorlar tablosunda");
                 }
             }
             catch (Exception ex)
@@ -491,7 +491,7 @@ namespace Onkayit.Service
                     var liste = fcd.GetDoktorOzetDtoQry(turu);
                     c.Kayitlar.AddRange(liste);
                     if (!c.Kayitlar.Any())
-                        c.Durum.Set(-2, "Doktorlar tablosunda");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "Doktorlar tablosunda");
                 }
             }
             catch (Exception ex)
@@ -509,7 +509,7 @@ namespace Onkayit.Service
                 using (var fcd = new HastaFacade())
                 {
                     if (!fcd.GetHastaDtoQry().Any(h => h.DoktorId == doktorId))
-                        c.Set(-2, "Doktor Id: " + doktorId + " doktora ait kayıtlı hasta bilgisi bulunamadı!");
+                        c.Set(Mesajlar.KayitBulunamadi, "Doktor Id: " + doktorId + " doktora ait kayıtlı hasta bilgisi bulunamadı!");
                 }
             }
             catch (Exception ex)
@@ -541,30 +541,30 @@ namespace Onkayit.Service
             var c = new Durum();
             try
             {
-                if (doktorDto == null) { c.Set(-5, "doktorDto"); return c; }
-                if (doktorDto.BirimNo <= 0) { c.Set(-5, "BirimNo"); return c; }
-                if (string.IsNullOrWhiteSpace(doktorDto.Unvan)) { c.Set(-5, "Unvan"); return c; }
-                if (string.IsNullOrWhiteSpace(doktorDto.Ad)) { c.Set(-5, "Ad"); return c; }
-                if (string.IsNullOrWhiteSpace(doktorDto.Soyad)) { c.Set(-5, "Soyad"); return c; }
-                if (doktorDto.Turu == DoktorTuru.Bos) { c.Set(-5, "Turu"); return c; }
+                if (doktorDto == null) { c.Set(Mesajlar.ParametreEksik, "doktorDto"); return c; }
+                if (doktorDto.BirimNo <= 0) { c.Set(Mesajlar.ParametreEksik, "BirimNo"); return c; }
+                if (string.IsNullOrWhiteSpace(doktorDto.Unvan)) { c.Set(Mesajlar.ParametreEksik, "Unvan"); return c; }
+                if (string.IsNullOrWhiteSpace(doktorDto.Ad)) { c.Set(Mesajlar.ParametreEksik, "Ad"); return c; }
+                if (string.IsNullOrWhiteSpace(doktorDto.Soyad)) { c.Set(Mesajlar.ParametreEksik, "Soyad"); return c; }
+                if (doktorDto.Turu == DoktorTuru.Bos) { c.Set(Mesajlar.ParametreEksik, "Turu"); return c; }
 
                 long tc;
                 if (!string.IsNullOrWhiteSpace(doktorDto.TcKimlikNo))
                 {
                     if (doktorDto.TcKimlikNo.Length != 11 || !long.TryParse(doktorDto.TcKimlikNo, out tc))
                     {
-                        c.Set(-5, "TcKimlikNo"); return c;
+                        c.Set(Mesajlar.ParametreEksik, "TcKimlikNo"); return c;
                     }
                 }
                 if (doktorDto.Turu == DoktorTuru.Asmde)
                 {
                     if (string.IsNullOrWhiteSpace(doktorDto.TcKimlikNo) || doktorDto.TcKimlikNo.Length != 11 || !long.TryParse(doktorDto.TcKimlikNo, out tc))
                     {
-                        c.Set(-5, "TcKimlikNo"); return c;
+                        c.Set(Mesajlar.ParametreEksik, "TcKimlikNo"); return c;
                     }
 
-                    if (string.IsNullOrWhiteSpace(doktorDto.SaglikNetSifre)) { c.Set(-5, "SaglikNetSifre"); return c; }
-                    if (string.IsNullOrWhiteSpace(doktorDto.UygulamaKodu)) { c.Set(-5, "UygulamaKodu"); return c; }
+                    if (string.IsNullOrWhiteSpace(doktorDto.SaglikNetSifre)) { c.Set(Mesajlar.ParametreEksik, "SaglikNetSifre"); return c; }
+                    if (string.IsNullOrWhiteSpace(doktorDto.UygulamaKodu)) { c.Set(Mesajlar.ParametreEksik, "UygulamaKodu"); return c; }
                 }
 
 
@@ -574,7 +574,7 @@ namespace Onkayit.Service
                     {
                         if(ctxt.Doktorlar.Any(t=> t.BirimNo == doktorDto.BirimNo))
                         {
-                            c.Set(-4, "[Birim No: " + doktorDto.BirimNo + "]");
+                            c.Set(Mesajlar.KayitZatenMevcut, "[Birim No: " + doktorDto.BirimNo + "]");
                             return c;
                         }
                     }
@@ -582,7 +582,7 @@ namespace Onkayit.Service
                     {
                         if (ctxt.Doktorlar.Any(t => t.TcKimlikNo == doktorDto.TcKimlikNo))
                         {
-                            c.Set(-4, "[TC Kimlik No: " + doktorDto.TcKimlikNo + "]");
+                            c.Set(Mesajlar.KayitZatenMevcut, "[TC Kimlik No: " + doktorDto.TcKimlikNo + "]");
                             return c;
                         }
                     }
@@ -593,12 +593,12 @@ namespace Onkayit.Service
                         dok = ctxt.Doktorlar.FirstOrDefault(t => t.Id == doktorDto.Id);
                         if (dok == null)
                         {
-                            c.Set(-2, "[ID: " + doktorDto.Id + "]");
+                            c.Set(Mesajlar.KayitBulunamadi, "[ID: " + doktorDto.Id + "]");
                             return c;
                         }
                         if (dok.BirimNo != doktorDto.BirimNo && ctxt.Doktorlar.Any(t => t.BirimNo == doktorDto.BirimNo))
                         {
-                            c.Set(-4, "[Birim No: " + doktorDto.BirimNo + "]");
+                            c.Set(Mesajlar.KayitZatenMevcut, "[Birim No: " + doktorDto.BirimNo + "]");
                             return c;
                         }
                     }
@@ -663,7 +663,7 @@ namespace Onkayit.Service
                     var rec = ctxt.Doktorlar.FirstOrDefault(t => t.Id == id);
                     if (rec == null)
                     {
-                        c.Set(-2, "[ID: " + id + "]");
+                        c.Set(Mesajlar.KayitBulunamadi, "[ID: " + id + "]");
                         return c;
                     }
                     ctxt.Doktorlar.Remove(rec);
@@ -694,7 +694,7 @@ namespace Onkayit.Service
                         c.Kayitlar.Add(new DoktorTakvimDto(tkRec));
                     }
                     if (!c.Kayitlar.Any())
-                        c.Durum.Set(-2, "[Doktor ID: " + doktorId + "] Doktor takvimi tablosunda");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "[Doktor ID: " + doktorId + "] Doktor takvimi tablosunda");
                 }
             }
             catch (Exception ex)
@@ -717,7 +717,7 @@ namespace Onkayit.Service
                         c.Kayitlar.Add(new DoktorTakvimDto(tkRec));
                     }
                     if (!c.Kayitlar.Any())
-                        c.Durum.Set(-2,
+                        c.Durum.Set(Mesajlar.KayitBulunamadi,
                             "[Doktor ID: " + doktorId + " Tarih: " + baslangicTarihi.ToString("dd.MM.yyyy") + "-" +
                             bitisTarihi.ToString("dd.MM.yyyy") + "] Doktor takvimi tablosunda");
                 }
@@ -742,7 +742,7 @@ namespace Onkayit.Service
                         c.Kayit = new DoktorTakvimDto(tkRec);
                     }
                     else
-                        c.Durum.Set(-2, "[Takvim ID: " + id + "]");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "[Takvim ID: " + id + "]");
                 }
             }
             catch (Exception ex)
@@ -782,7 +782,7 @@ namespace Onkayit.Service
                         c.Kayit = new DoktorTakvimDto(rec);
                     }
                     else
-                        c.Durum.Set(-2, "[Doktor ID: " + doktorId + " Tarih: " + DateTime.Today.ToString("dd.MM.yyyy") + "]");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "[Doktor ID: " + doktorId + " Tarih: " + DateTime.Today.ToString("dd.MM.yyyy") + "]");
                 }
 
             }
@@ -803,7 +803,7 @@ namespace Onkayit.Service
                     var rec = ctxt.DoktorTakvimler.FirstOrDefault(t => t.DoktorId == doktorId && t.Tarih == DateTime.Today);
                     if (rec == null)
                     {
-                        c.Set(-2, "[Doktor ID: " + doktorId + " Tarih: " + DateTime.Today.ToString("dd.MM.yyyy") + "]");
+                        c.Set(Mesajlar.KayitBulunamadi, "[Doktor ID: " + doktorId + " Tarih: " + DateTime.Today.ToString("dd.MM.yyyy") + "]");
                         return c;
                     }
                     rec.OglendenOnceCalisiyor = oglendenOnceCalisiyor;
@@ -832,7 +832,7 @@ namespace Onkayit.Service
                         rec = ctxt.DoktorTakvimler.FirstOrDefault(t => t.Id == doktorTakvimDto.Id);
                         if (rec == null)
                         {
-                            c.Set(-2, "[ID: " + doktorTakvimDto.Id + "]");
+                            c.Set(Mesajlar.KayitBulunamadi, "[ID: " + doktorTakvimDto.Id + "]");
                             return c;
                         }
                     }
@@ -914,7 +914,7 @@ namespace Onkayit.Service
                     var rec = ctxt.DoktorTakvimler.FirstOrDefault(t => t.Id == id);
                     if (rec == null)
                     {
-                        c.Set(-2, "[ID: " + id + "]");
+                        c.Set(Mesajlar.KayitBulunamadi, "[ID: " + id + "]");
                         return c;
                     }
                     ctxt.DoktorTakvimler.Remove(rec);
@@ -938,7 +938,7 @@ namespace Onkayit.Service
                     var recs = ctxt.DoktorTakvimler.Where(t => t.DoktorId == doktorId && t.Tarih >= baslangicTarihi && t.Tarih <= bitisTarihi).OrderBy(t => t.Tarih);
                     if (!recs.Any())
                     {
-                        c.Set(-2);
+                        c.Set(Mesajlar.KayitBulunamadi);
                         return c;
                     }
                     ctxt.DoktorTakvimler.RemoveRange(recs);
@@ -968,7 +968,7 @@ namespace Onkayit.Service
                         c.Kayit = new VekaletDto(rec);
                     }
                     else
-                        c.Durum.Set(-2, "[Doktor ID: " + doktorId + " Vekalet Hekim ID: " + vekilId + "]");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "[Doktor ID: " + doktorId + " Vekalet Hekim ID: " + vekilId + "]");
                 }
             }
             catch (Exception ex)
@@ -995,7 +995,7 @@ namespace Onkayit.Service
                         c.Kayitlar.Add(new VekaletDto(vr.v) { DoktorAd = vr.d.UnvanAdSoyad, VekilAd = vr.vd.UnvanAdSoyad });
                     }
                     if (!c.Kayitlar.Any())
-                        c.Durum.Set(-2, "[Doktor ID: " + doktorId + "]");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "[Doktor ID: " + doktorId + "]");
                 }
             }
             catch (Exception ex)
@@ -1021,7 +1021,7 @@ namespace Onkayit.Service
                         c.Kayitlar.Add(new DoktorDto(dr));
                     }
                     if (!c.Kayitlar.Any())
-                        c.Durum.Set(-2, "[Doktor ID: " + doktorId + "]");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "[Doktor ID: " + doktorId + "]");
                 }
             }
             catch (Exception ex)
@@ -1039,7 +1039,7 @@ namespace Onkayit.Service
                 using (var ctxt = new OnKayitContext())
                 {
                     if (!ctxt.Vekaletler.Any(t => t.DoktorId == doktorId))
-                        c.Set(-2, "Doktora ait vekalet");
+                        c.Set(Mesajlar.KayitBulunamadi, "Doktora ait vekalet");
                     else
                         c.Mesaj = "Doktora ait vekalet kaydı var.";
                 }
@@ -1064,7 +1064,7 @@ namespace Onkayit.Service
                         rec = ctxt.Vekaletler.FirstOrDefault(t => t.Id == vekaletDto.Id);
                         if (rec == null)
                         {
-                            c.Set(-2, "[ID: " + vekaletDto.Id + "]");
+                            c.Set(Mesajlar.KayitBulunamadi, "[ID: " + vekaletDto.Id + "]");
                             return c;
                         }
                     }
@@ -1095,7 +1095,7 @@ namespace Onkayit.Service
                     var rec = ctxt.Vekaletler.FirstOrDefault(t => t.Id == id);
                     if (rec == null)
                     {
-                        c.Set(-2, "[ID: " + id + "]");
+                        c.Set(Mesajlar.KayitBulunamadi, "[ID: " + id + "]");
                         return c;
                     }
                     ctxt.Vekaletler.Remove(rec);
@@ -1119,7 +1119,7 @@ namespace Onkayit.Service
                     var rec = ctxt.Vekaletler.FirstOrDefault(t => t.DoktorId == doktorId && t.VekilId == vekilId);
                     if (rec == null)
                     {
-                        c.Set(-2, "[Doktor ID: " + doktorId + " Vekil Hekim ID: " + vekilId + "]");
+                        c.Set(Mesajlar.KayitBulunamadi, "[Doktor ID: " + doktorId + " Vekil Hekim ID: " + vekilId + "]");
                         return c;
                     }
                     ctxt.Vekaletler.Remove(rec);
@@ -1162,14 +1162,14 @@ namespace Onkayit.Service
             var c = new CevapSiraTakipListDto();
             try
             {
-                if(giris == null) { c.Durum.Set(-5, "giris"); return c; }
+                if(giris == null) { c.Durum.Set(Mesajlar.ParametreEksik, "giris"); return c; }
 
                 using (var fcd = new SiraTakipFacade())
                 {
                     var liste = fcd.GetSiraTakipList(giris);
                     c.Kayitlar.AddRange(liste);
                     if (!c.Kayitlar.Any())
-                        c.Durum.Set(-2, "Sıra takip listesinde");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "Sıra takip listesinde");
                 }
             }
             catch (Exception ex)
@@ -1184,14 +1184,14 @@ namespace Onkayit.Service
             var c = new CevapSiraTakipDisMonitorListDto();
             try
             {
-                if (giris == null) { c.Durum.Set(-5, "giris"); return c; }
+                if (giris == null) { c.Durum.Set(Mesajlar.ParametreEksik, "giris"); return c; }
 
                 using (var fcd = new SiraTakipFacade())
                 {
                     var liste = fcd.GetSiraTakipDisMonitor(giris);
                     c.Kayitlar.AddRange(liste);
                     if (!c.Kayitlar.Any())
-                        c.Durum.Set(-2, "Sıra takip listesinde");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "Sıra takip listesinde");
                 }
             }
             catch (Exception ex)
@@ -1212,7 +1212,7 @@ namespace Onkayit.Service
                     giris.Durumu = new List<SiraTakipDurum> { SiraTakipDurum.SiraBekliyor };
                     c.Kayit = fcd.GetSiraTakipList(giris).FirstOrDefault();
                     if (c.Kayit == null)
-                        c.Durum.Set(-2, "Sıra takip listesinde");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "Sıra takip listesinde");
                 }
             }
             catch (Exception ex)
@@ -1397,7 +1397,7 @@ namespace Onkayit.Service
                 var sbHataMsg = new StringBuilder();
                 using (var fcd = new SiraTakipFacade())
                 {
-                    c.Kod = -6;
+                    c.Kod = Mesajlar.YiginIslemSirasindaProblemlerOlustu;
                     foreach (var dr in dtoDrList.Kayitlar)
                     {
                         var dtoData = fcd.MhrsRandevulariAktar(dr.Id);
@@ -1411,7 +1411,7 @@ namespace Onkayit.Service
                         }
 
                         if (!c.Basarili && dtoData.Basarili)
-                            c.Kod = 0;
+                            c.Kod = Mesajlar.Basarili;
                     }
                 }
                 if (sbHataMsg.Length > 0)
@@ -1519,7 +1519,7 @@ namespace Onkayit.Service
                     var liste = fcd.GetSkrsQry<SkrsIl>();
                     c.Kayitlar.AddRange(liste);
                     if (!c.Kayitlar.Any())
-                        c.Durum.Set(-2, "SKRS İL");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "SKRS İL");
                 }
             }
             catch (Exception ex)
@@ -1539,7 +1539,7 @@ namespace Onkayit.Service
                     var liste = fcd.GetSkrsQry<SkrsIlce>(sk=> sk.IlId == ilId);
                     c.Kayitlar.AddRange(liste);
                     if (!c.Kayitlar.Any())
-                        c.Durum.Set(-2, "SKRS İLÇE");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "SKRS İLÇE");
                 }
             }
             catch (Exception ex)
@@ -1559,7 +1559,7 @@ namespace Onkayit.Service
                     var liste = fcd.GetSkrsQry<SkrsBucak>(sk => sk.IlceId == ilceId);
                     c.Kayitlar.AddRange(liste);
                     if (!c.Kayitlar.Any())
-                        c.Durum.Set(-2, "SKRS BUCAK");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "SKRS BUCAK");
                 }
             }
             catch (Exception ex)
@@ -1579,7 +1579,7 @@ namespace Onkayit.Service
                     var liste = fcd.GetSkrsQry<SkrsKoy>(sk => sk.BucakId == bucakId);
                     c.Kayitlar.AddRange(liste);
                     if (!c.Kayitlar.Any())
-                        c.Durum.Set(-2, "SKRS KÖY");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "SKRS KÖY");
                 }
             }
             catch (Exception ex)
@@ -1599,7 +1599,7 @@ namespace Onkayit.Service
                     var liste = fcd.GetSkrsQry<SkrsMahalle>(sk => sk.KoyId == koyId);
                     c.Kayitlar.AddRange(liste);
                     if (!c.Kayitlar.Any())
-                        c.Durum.Set(-2, "SKRS MAHALLE");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "SKRS MAHALLE");
                 }
             }
             catch (Exception ex)
@@ -1618,7 +1618,7 @@ namespace Onkayit.Service
                 {
                     c.Kayit = fcd.GetSkrsKurumQry(sk=> sk.Aktif && sk.Id == id).FirstOrDefault();
                     if (c.Kayit == null)
-                        c.Durum.Set(-2, "[Kurum ID: " + id + "]");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "[Kurum ID: " + id + "]");
                 }
             }
             catch (Exception ex)
@@ -1638,7 +1638,7 @@ namespace Onkayit.Service
                     var liste = fcd.GetSkrsKurumQry(sk => sk.Aktif && sk.Ad.ToLower().StartsWith(kurumAd.ToLower()));
                     c.Kayitlar.AddRange(liste);
                     if (!c.Kayitlar.Any())
-                        c.Durum.Set(-2, "SKRS KURUM");
+                        c.Durum.Set(Mesajlar.KayitBulunamadi, "SKRS KURUM");
                 }
             }
             catch (Exception ex)

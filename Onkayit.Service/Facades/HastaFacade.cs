@@ -547,7 +547,7 @@ namespace Onkayit.Service.Facades
                 hasta = Db.Hastalar.FirstOrDefault(t => t.Id == hastaDto.Id);
                 if (hasta == null)
                 {
-                    throw new System.Exception(string.Format(Dto.Mesajlar.List[-2], "[ID: " + hastaDto.Id.ToString() + "]"));
+                    throw new System.Exception(string.Format(Dto.Mesajlar.List[Dto.Mesajlar.KayitBulunamadi], "[ID: " + hastaDto.Id.ToString() + "]"));
                 }
             }
             else if (Db.Hastalar.Any(t => t.TcKimlikNo.Equals(hastaDto.TcKimlikNo))) // Id verilmedi (Id == 0)

@@ -136,7 +136,7 @@ namespace Onkayit.Service.Facades
                 var cetvel = _doktorFcd.GetDoktorTakvim(doktor.Id);
                 if (cetvel == null)
                 {
-                    durum.Set(-7, "Tanımlı doktor cetveli bulunamadı!");
+                    durum.Set(Mesajlar.IsKuraliHatasi, "Tanımlı doktor cetveli bulunamadı!");
                     return null;
                 }
 
@@ -147,7 +147,7 @@ namespace Onkayit.Service.Facades
                 {
                     if (!cetvel.HastaKabul)
                     {
-                        durum.Set(-7, "Doktor hasta kabulu yapmamaktadır.");
+                        durum.Set(Mesajlar.IsKuraliHatasi, "Doktor hasta kabulu yapmamaktadır.");
                         return null;
                     }
 
@@ -155,7 +155,7 @@ namespace Onkayit.Service.Facades
                     // view. Cancelled and Yok entries do not use up the quota.
                     if (BuGunSiraAlanHastaSayisi(doktor.Id, SiraTakipHastaTuru.KesinKayitli) >= cetvel.HastaSayisi)
                     {
-                        durum.Set(-7, "Doktorun bu gün için hasta kabul limiti dolmuştur.");
+                        durum.Set(Mesajlar.IsKuraliHatasi, "Doktorun bu gün için hasta kabul limiti dolmuştur.");
                         return null;
                     }
 
@@ -163,7 +163,7 @@ namespace Onkayit.Service.Facades
                     doktorId = EsitDagitilacakDoktorBul(new[] { doktor.Id }, hastaTuru);
                     if (doktorId == 0)
                     {
-                        durum.Set(-7, "Doktorun bu gün için randevu limiti dolmuştur.");
+                        durum.Set(Mesajlar.IsKuraliHatasi, "Doktorun bu gün için randevu limiti dolmuştur.");
                         return null;
                     }
                 }
@@ -188,7 +188,7 @@ namespace Onkayit.Service.Facades
                     }
                     if (doktorId == 0)
                     {
-                        durum.Set(-7, "Doktorunuz ASM de bulunmamaktadır. Misafir hasta kabulu yapan tüm doktorlar dolu olduğundan sıranız alınamadı!");
+                        durum.Set(Mesajlar.IsKuraliHatasi, "Doktorunuz ASM de bulunmamaktadır. Misafir hasta kabulu yapan tüm doktorlar dolu olduğundan sıranız alınamadı!");
                         return null;
                     }
                 }
@@ -207,13 +207,13 @@ namespace Onkayit.Service.Facades
                     doktorId = EsitDagitilacakDoktorBul(doktor != null && hasta.DoktorId != doktor.Id ? new[] { doktor.Id } : null, hastaTuru);
                     if (doktorId == 0)
                     {
-                        durum.Set(-7, "Misafir hasta kabulü yapan tüm doktorlar hasta limitlerini doldurduğu için sıra alınamadı!");
+                        durum.Set(Mesajlar.IsKuraliHatasi, "Misafir hasta kabulü yapan tüm doktorlar hasta limitlerini doldurduğu için sıra alınamadı!");
                         return null;
                     }
                 }
                 else
                 {
-                    durum.Set(-7, "Bu ASM de misafir hasta kabulu yapılmamaktadır!");
+                    durum.Set(Mesajlar.IsKuraliHatasi, "Bu ASM de misafir hasta kabulu yapılmamaktadır!");
                     return null;
                 }
             }
@@ -338,7 +338,7 @@ namespace Onkayit.Service.Facades
                 s.Durum == SiraTakipDurum.SiraBekliyor);
 
             if (siraTakip != null)
-                durum.Set(-4, $"\"{siraTakip.Doktor.UnvanAdSoyad}\" isimli doktora {siraTakip.Tarih:dd.MM.yyyy HH:mm} tarihinde sıra alınmış.");
+                durum.Set(Mesajlar.KayitZatenMevcut, $"\"{siraTakip.Doktor.UnvanAdSoyad}\" isimli doktora {siraTakip.Tarih:dd.MM.yyyy HH:mm} tarihinde sıra alınmış.");
         }
 
         private SiraTakip SiraTakipOlustur(ref Durum durum, Hasta hasta, Doktor doktor,
@@ -355,7 +355,7 @@ namespace Onkayit.Service.Facades
 
             if (siraAlinacakDoktor == null)
             {
-                durum.Set(-7, $"Sıra alınacak doktor bilgisi bulunamadı!");
+                durum.Set(Mesajlar.IsKuraliHatasi, $"Sıra alınacak doktor bilgisi bulunamadı!");
                 return null;
             }
 
@@ -378,7 +378,7 @@ namespace Onkayit.Service.Facades
                         else if (hasta.BulasiciHastalikTemasBitis != null)
                             temasUyariMesaji += " " + hasta.BulasiciHastalikTemasBitis?.ToString("dd.MM.yyyy") + " tarihinden önce bu ASM'de muayene olamazsınız!";
 
-                        durum.Set(-7, (!string.IsNullOrWhiteSpace(durum.Mesaj) ? durum.Mesaj + "\n" : "") + temasUyariMesaji);
+                        durum.Set(Mesajlar.IsKuraliHatasi, (!string.IsNullOrWhiteSpace(durum.Mesaj) ? durum.Mesaj + "\n" : "") + temasUyariMesaji);
                         return null;
                     }
 
@@ -405,7 +405,7 @@ namespace Onkayit.Service.Facades
                     if (Ayar.WinAppTemasliHastayaSiraVerme)
                     {
                         temasUyariMesaji += "\nSıra kaydı oluşturulmadı!";
-                        durum.Set(-7, (!string.IsNullOrWhiteSpace(durum.Mesaj) ? durum.Mesaj + "\n" : "") + temasUyariMesaji);
+                        durum.Set(Mesajlar.IsKuraliHatasi, (!string.IsNullOrWhiteSpace(durum.Mesaj) ? durum.Mesaj + "\n" : "") + temasUyariMesaji);
                         return null;
                     }
 
@@ -503,7 +503,7 @@ namespace Onkayit.Service.Facades
                 Doktor doktor = Db.Doktorlar.FirstOrDefault(d => d.Id == doktorId);
                 if (doktor == null)
                 {
-                    durum.Set(-7, $"Sıra alınacak doktor bilgisi bulunamadı!");
+                    durum.Set(Mesajlar.IsKuraliHatasi, $"Sıra alınacak doktor bilgisi bulunamadı!");
                     return null;
                 }
 
@@ -811,7 +811,7 @@ namespace Onkayit.Service.Facades
                 Doktor doktor = Db.Doktorlar.FirstOrDefault(t => t.Id == doktorId);
                 if (doktor == null)
                 {
-                    durum.Set(-2, "[Doktor ID: " + doktorId + "]");
+                    durum.Set(Mesajlar.KayitBulunamadi, "[Doktor ID: " + doktorId + "]");
                     return durum;
                 }
 
@@ -824,7 +824,7 @@ namespace Onkayit.Service.Facades
                 var randevulari = mhrsSvc.RandevuAlanHastaListesi(DateTime.Today, DateTime.Today);
                 if (!randevulari.Basarili)
                 {
-                    durum.Set(-1, randevulari.Mesaj);
+                    durum.Set(Mesajlar.ServisIcHatasi, randevulari.Mesaj);
                     return durum;
                 }
 
@@ -949,7 +949,7 @@ namespace Onkayit.Service.Facades
                 }
 
                 if (sb.Length > 0)
-                    durum.Set(-6, sb.ToString());
+                    durum.Set(Mesajlar.YiginIslemSirasindaProblemlerOlustu, sb.ToString());
             }
             catch (Exception ex)
             {
@@ -966,7 +966,7 @@ namespace Onkayit.Service.Facades
             {
                 if (siraTakip == null)
                 {
-                    durum.Set(-2, "Sıratakip");
+                    durum.Set(Mesajlar.KayitBulunamadi, "Sıratakip");
                     return durum;
                 }
                 siraTakip.Cagrildi = true;
@@ -989,7 +989,7 @@ namespace Onkayit.Service.Facades
             {
                 if (siraTakip == null)
                 {
-                    durum.Set(-2, "Sıratakip");
+                    durum.Set(Mesajlar.KayitBulunamadi, "Sıratakip");
                     return durum;
                 }
 
@@ -1014,7 +1014,7 @@ namespace Onkayit.Service.Facades
             {
                 if (siraTakip == null)
                 {
-                    durum.Set(-2, "Sıratakip");
+                    durum.Set(Mesajlar.KayitBulunamadi, "Sıratakip");
                     return durum;
                 }
 
@@ -1042,7 +1042,7 @@ namespace Onkayit.Service.Facades
             {
                 if (siraTakip == null)
                 {
-                    durum.Set(-2, "Sıratakip");
+                    durum.Set(Mesajlar.KayitBulunamadi, "Sıratakip");
                     return durum;
                 }
 
@@ -1152,7 +1152,7 @@ namespace Onkayit.Service.Facades
                 // A failed send is stored as result code "-1" on the entry rather than thrown, so
                 // the local registration already saved still stands and the desk client can show
                 // the failure.
-                siraTakip.SysSonucKodu = (-1).ToString();
+                siraTakip.SysSonucKodu = Mesajlar.ServisIcHatasi.ToString();
                 siraTakip.SysSonucMesaji = ex.Message;
             }
 
@@ -1214,7 +1214,7 @@ namespace Onkayit.Service.Facades
                         }
                         else
                         {
-                            return new Durum(-1, gizli?.Mesaj);
+                            return new Durum(Mesajlar.ServisIcHatasi, gizli?.Mesaj);
                         }
                     }
                 }
