@@ -116,9 +116,7 @@ namespace Onkayit.Service.Facades
             foreach (var date in workDays)
             {
                 // The dates from GetWorkDays keep the start date's time, so the match is on the day.
-                var any = Db.DoktorTakvimler.Any(t => t.DoktorId == dto.DoktorId && DbFunctions.TruncateTime(t.Tarih) == date.Date);
-
-                if (any)
+                if (Db.DoktorTakvimler.Any(t => t.DoktorId == dto.DoktorId && DbFunctions.TruncateTime(t.Tarih) == date.Date))
                     continue;
 
                 var takvim = new DoktorTakvim();

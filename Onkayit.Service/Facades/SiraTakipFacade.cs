@@ -355,7 +355,7 @@ namespace Onkayit.Service.Facades
 
             if (siraAlinacakDoktor == null)
             {
-                durum.Set(Mesajlar.IsKuraliHatasi, $"Sıra alınacak doktor bilgisi bulunamadı!");
+                durum.Set(Mesajlar.IsKuraliHatasi, "Sıra alınacak doktor bilgisi bulunamadı!");
                 return null;
             }
 
@@ -503,7 +503,7 @@ namespace Onkayit.Service.Facades
                 Doktor doktor = Db.Doktorlar.FirstOrDefault(d => d.Id == doktorId);
                 if (doktor == null)
                 {
-                    durum.Set(Mesajlar.IsKuraliHatasi, $"Sıra alınacak doktor bilgisi bulunamadı!");
+                    durum.Set(Mesajlar.IsKuraliHatasi, "Sıra alınacak doktor bilgisi bulunamadı!");
                     return null;
                 }
 

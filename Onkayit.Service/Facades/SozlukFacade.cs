@@ -46,8 +46,8 @@ namespace Onkayit.Service.Facades
 			// Taking the larger of creation and update stamps gives the newest change held
 			// locally; with an empty table both maxima are null and the result is
 			// DateTime.MinValue, so the whole list is requested.
-			var olusan = await Db.Set<T>().MaxAsync(k => (DateTime?) k.OlusturulmaTarihi);
-			var gunc = await Db.Set<T>().MaxAsync(k => (DateTime?) k.GuncellenmeTarihi);
+			var olusan = await Db.Set<T>().MaxAsync(k => k.OlusturulmaTarihi);
+			var gunc = await Db.Set<T>().MaxAsync(k => k.GuncellenmeTarihi);
 			// A lifted comparison with a null operand is false, so if only one maximum is null the
 			// other side is returned as is.
 			return (((olusan > gunc || gunc == null) ? olusan : gunc) ?? DateTime.MinValue);
@@ -123,7 +123,7 @@ namespace Onkayit.Service.Facades
 			System.Threading.Tasks.Parallel.For(0, cevap.List.Length, i =>
 			{
 				var kayit = cevap.List[i];
-				var il = new SkrsIl
+				list[i] = new SkrsIl
 				{
 					Id = kayit.Kodu,
 					Ad = kayit.Adi,
@@ -131,7 +131,6 @@ namespace Onkayit.Service.Facades
 					OlusturulmaTarihi = kayit.OlusturulmaTarihi,
 					Aktif = kayit.Aktif
 				};
-				list[i] = il;
 			});
 			return await SyncSkrsEntity(list);
 		}
@@ -145,7 +144,7 @@ namespace Onkayit.Service.Facades
 			System.Threading.Tasks.Parallel.For(0, cevap.List.Length, i =>
 				{
 					var kayit = cevap.List[i];
-					var il = new SkrsIlce
+					list[i] = new SkrsIlce
 					{
 						Id = kayit.Kodu,
 						IlId = kayit.IlKodu ?? 0,
@@ -154,7 +153,6 @@ namespace Onkayit.Service.Facades
 						OlusturulmaTarihi = kayit.OlusturulmaTarihi,
 						Aktif = kayit.Aktif
 					};
-					list[i] = il;
 				});
 			return await SyncSkrsEntity(list);
 		}
@@ -172,7 +170,7 @@ namespace Onkayit.Service.Facades
 			System.Threading.Tasks.Parallel.For(0, cevap.List.Length, i =>
 			{
 				var kayit = cevap.List[i];
-				var il = new SkrsBucak
+				list[i] = new SkrsBucak
 				{
 					Id = kayit.Kodu,
 					IlceId = kayit.IlceKodu ?? 0,
@@ -181,7 +179,6 @@ namespace Onkayit.Service.Facades
 					OlusturulmaTarihi = kayit.OlusturulmaTarihi,
 					Aktif = kayit.Aktif
 				};
-				list[i] = il;
 			});
 			return await SyncSkrsEntity(list);
 		}
@@ -197,7 +194,7 @@ namespace Onkayit.Service.Facades
 			System.Threading.Tasks.Parallel.For(0, cevap.List.Length, i =>
 			{
 				var kayit = cevap.List[i];
-				var il = new SkrsKoy
+				list[i] = new SkrsKoy
 				{
 					Id = kayit.Kodu,
 					BucakId = kayit.BucakKodu ?? 0,
@@ -206,7 +203,6 @@ namespace Onkayit.Service.Facades
 					OlusturulmaTarihi = kayit.OlusturulmaTarihi,
 					Aktif = kayit.Aktif
 				};
-				list[i] = il;
 			});
 			return await SyncSkrsEntity(list);
 		}
@@ -222,7 +218,7 @@ namespace Onkayit.Service.Facades
 			System.Threading.Tasks.Parallel.For(0, cevap.List.Length, i =>
 			{
 				var kayit = cevap.List[i];
-				var il = new SkrsMahalle
+				list[i] = new SkrsMahalle
 				{
 					Id = kayit.Kodu,
 					KoyId = kayit.KoyKodu ?? 0,
@@ -231,7 +227,6 @@ namespace Onkayit.Service.Facades
 					OlusturulmaTarihi = kayit.OlusturulmaTarihi,
 					Aktif = kayit.Aktif
 				};
-				list[i] = il;
 			});
 			return await SyncSkrsEntity(list);
 		}
@@ -246,7 +241,7 @@ namespace Onkayit.Service.Facades
 			System.Threading.Tasks.Parallel.For(0, cevap.List.Length, i =>
 			{
 				var kayit = cevap.List[i];
-				var il = new SkrsKurum
+				list[i] = new SkrsKurum
 				{
 					Id = kayit.Kodu,
 					Ad = kayit.Adi,
@@ -259,7 +254,6 @@ namespace Onkayit.Service.Facades
 					OlusturulmaTarihi = kayit.OlusturulmaTarihi,
 					Aktif = kayit.Aktif
 				};
-				list[i] = il;
 			});
 			return await SyncSkrsEntity(list);
 		}
