@@ -96,7 +96,7 @@ namespace Onkayit.Service.Facades
                 )
                 .Select(h => h.d);
 
-            IQueryable<int> doktorId = null;
+            IQueryable<int> doktorIdleri = null;
             switch (hastaTuru)
             {
                 case SiraTakipHastaTuru.KesinKayitli:
@@ -104,7 +104,7 @@ namespace Onkayit.Service.Facades
                     // patients against the guest limit. The doctor with the fewest seen plus
                     // waiting comes first. A doctor at the limit is excluded, so the query can
                     // return no row.
-                    doktorId = sonuc
+                    doktorIdleri = sonuc
                         .Where(d => d.HastaKabul && d.MuayeneOlanHastaSayisi + d.SiraBekleyenHastaSayisi < d.MaxHastaKabulSayisi)
                         .GroupBy(d => d.Id)
                         .OrderBy(g => g.Min(gr => gr.MuayeneOlanHastaSayisi + gr.SiraBekleyenHastaSayisi))
@@ -112,7 +112,7 @@ namespace Onkayit.Service.Facades
                     break;
                 case SiraTakipHastaTuru.Misafir:
                 case SiraTakipHastaTuru.VekilMisafir:
-                    doktorId = sonuc
+                    doktorIdleri = sonuc
                         .Where(d => d.MisafirKabul && d.MuayeneOlanMisafirSayisi + d.SiraBekleyenMisafirSayisi < d.MaxMisafirKabulSayisi)
                         .GroupBy(d => d.Id)
                         .OrderBy(g => g.Min(gr => gr.MuayeneOlanMisafirSayisi + gr.SiraBekleyenMisafirSayisi))
@@ -121,7 +121,7 @@ namespace Onkayit.Service.Facades
             }
 
             // 0 means no doctor fits; callers treat it as "no queue slot".
-            return doktorId == null ? 0 : doktorId.FirstOrDefault();
+            return doktorIdleri == null ? 0 : doktorIdleri.FirstOrDefault();
         }
 
         private AlinacakSira SiraAlinacakDoktorBul(ref Durum durum, Hasta hasta, Doktor doktor)
@@ -170,18 +170,18 @@ namespace Onkayit.Service.Facades
                 else
                 {
                     //vekaleten hasta
-                    var vekalets = Db.Vekaletler.Where(v => v.DoktorId == doktor.Id).ToList();
-                    if (vekalets.Count == 1)
+                    var vekaletler = Db.Vekaletler.Where(v => v.DoktorId == doktor.Id).ToList();
+                    if (vekaletler.Count == 1)
                     {
                         hastaTuru = SiraTakipHastaTuru.VekilMisafir;
-                        doktorId = EsitDagitilacakDoktorBul(new[] { vekalets[0].VekilId }, hastaTuru);
+                        doktorId = EsitDagitilacakDoktorBul(new[] { vekaletler[0].VekilId }, hastaTuru);
                     }
-                    else if (vekalets.Count > 1)
+                    else if (vekaletler.Count > 1)
                     {
                         hastaTuru = SiraTakipHastaTuru.VekilMisafir;
-                        doktorId = EsitDagitilacakDoktorBul(vekalets.Select(v => v.VekilId).ToArray(), hastaTuru);
+                        doktorId = EsitDagitilacakDoktorBul(vekaletler.Select(v => v.VekilId).ToArray(), hastaTuru);
                     }
-                    else if (vekalets.Count <= 0 && cetvel.HastalariDagit && Ayar.MisafirKabul)
+                    else if (vekaletler.Count <= 0 && cetvel.HastalariDagit && Ayar.MisafirKabul)
                     {
                         hastaTuru = SiraTakipHastaTuru.Misafir;
                         doktorId = EsitDagitilacakDoktorBul(null, hastaTuru);
@@ -313,16 +313,16 @@ namespace Onkayit.Service.Facades
                     .OrderBy(s => s.RandevuZamani);
             }
 
-            var tastiklanacakHastalar = data.ToList();
+            var bekleyenHastalar = data.ToList();
             // Each waiting patient gets the previous time plus one exam duration, starting from
             // the moment the last exam finished. For example, a finish at 10:00 with 15 minutes
             // gives 10:15, 10:30, and so on. A null duration gives 0 minutes, so all of them get
             // the finish time.
-            DateTime waitingTime = muayeneZamani;
-            foreach (SiraTakip hasta in tastiklanacakHastalar)
+            DateTime randevuZamani = muayeneZamani;
+            foreach (SiraTakip hasta in bekleyenHastalar)
             {
-                waitingTime = waitingTime.AddMinutes(takvim.TahminiMuayeneSuresi.GetValueOrDefault());
-                hasta.RandevuZamani = waitingTime;
+                randevuZamani = randevuZamani.AddMinutes(takvim.TahminiMuayeneSuresi.GetValueOrDefault());
+                hasta.RandevuZamani = randevuZamani;
             }
 
             Db.SaveChanges();
@@ -415,17 +415,17 @@ namespace Onkayit.Service.Facades
 
             // First throws if the chosen doctor does not exist; the public overloads turn that
             // into an error status.
-            var dktr = Db.Doktorlar.First(d => d.Id == siraAlinacakDoktor.DoktorId);
+            var secilenDoktor = Db.Doktorlar.First(d => d.Id == siraAlinacakDoktor.DoktorId);
 
             //doktorun muayene bitirme saatini hesaplıyorum
             var cetvel = _doktorFcd.GetDoktorTakvim(siraAlinacakDoktor.DoktorId);
-            var hastaKabulSaati = TahminiMuayeneSaatiBul(dktr, cetvel);
+            var hastaKabulSaati = TahminiMuayeneSaatiBul(secilenDoktor, cetvel);
 
             //sıra alınacak doktorun bilgilerini alıyoruz
             SiraTakip siraTakip = new SiraTakip
             {
                 Hasta = hasta,
-                Doktor = dktr,
+                Doktor = secilenDoktor,
                 MuayeneTuru = muayeneTuru,
                 HastaTuru = siraAlinacakDoktor.HastaTuru,
                 OncelikDurumu = hasta.OncelikDurumu,
@@ -783,11 +783,11 @@ namespace Onkayit.Service.Facades
             var durum = new Durum();
             try
             {
-                List<SiraTakip> siraTakips = Db.SiraTakipler.Where(s => s.DoktorId == doktorId &&
+                List<SiraTakip> siraTakipler = Db.SiraTakipler.Where(s => s.DoktorId == doktorId &&
                                                                         DbFunctions.TruncateTime(s.Tarih) == DateTime.Today.Date &&
                                                                         s.Durum == SiraTakipDurum.SiraBekliyor)
                                                .ToList();
-                foreach (SiraTakip siraTakip in siraTakips)
+                foreach (SiraTakip siraTakip in siraTakipler)
                 {
                     // Each entry is moved on its own and the returned status is ignored, so one
                     // failed move does not stop the rest and is not reported in this method's
