@@ -169,7 +169,7 @@ namespace Onkayit.Service
 
         #endregion
 
-        #region Hegim
+        #region Hasta
 
         public CevapHastaListDto HastaAra(string aramaMetni)
         {
@@ -1012,11 +1012,11 @@ namespace Onkayit.Service
             {
                 using (var ctxt = new OnKayitContext())
                 {
-                    var doktorler = from v in ctxt.Vekaletler
+                    var doktorlar = from v in ctxt.Vekaletler
                         join d in ctxt.Doktorlar on v.VekilId equals d.Id
                         where v.DoktorId == doktorId
                         select d;
-                    foreach (var dr in doktorler.ToList())
+                    foreach (var dr in doktorlar.ToList())
                     {
                         c.Kayitlar.Add(new DoktorDto(dr));
                     }

@@ -32,7 +32,7 @@ namespace Onkayit.Service.Facades
                 throw new Exception("Ayarlar tablosunda Sağlık-Net kullanıcı bilgileri bulunamadı!");
             }
 
-            int doktorUssId;
+            int doktorId;
 
             using (var ussSvc = new UssYws.UssSvc(Ayar.SaglikNetKullanici, Ayar.SaglikNetSifre, Ayar.SaglikNetUygulamaKodu))
             {
@@ -82,11 +82,11 @@ namespace Onkayit.Service.Facades
                         doktor.Lokasyon = cevap.Sonuc.BirimBilgileri.Adi;
                         db.SaveChanges();
                     }
-                    doktorUssId = doktor.Id;
+                    doktorId = doktor.Id;
                 }
             }
 
-            return doktorUssId;
+            return doktorId;
         }
 
         internal void AileHekimiBilgisiGuncelle(EF.Entities.Hasta hasta)

@@ -25,7 +25,7 @@ namespace Onkayit.Service.Facades
 		/// <param name="db"></param>
 		internal SozlukFacade(OnKayitContext db = null) : base(db)
 		{
-			var b = new BasicHttpBinding()
+			var binding = new BasicHttpBinding()
 			{
 				Name = "KayitBasicHttpBinding",
 				MaxBufferPoolSize = Int32.MaxValue,
@@ -36,8 +36,8 @@ namespace Onkayit.Service.Facades
 				CloseTimeout = TimeSpan.FromSeconds(10),
 				OpenTimeout = TimeSpan.FromSeconds(10)
 			};
-			var ep = new EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["SkrsAdresi"] ?? "http://sozluk.example/kayi/service/skrs.svc");
-			_skrsClient = new SkrsClient(b, ep);
+			var endpoint = new EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["SkrsAdresi"] ?? "http://sozluk.example/kayi/service/skrs.svc");
+			_skrsClient = new SkrsClient(binding, endpoint);
 			_skrsClient.Open();
 		}
 
@@ -64,19 +64,19 @@ namespace Onkayit.Service.Facades
 			}
 			else
 			{
-				var tmpKodlar = kayitList.Select(k => k.Id).ToList();
+				var gelenKodlar = kayitList.Select(k => k.Id).ToList();
 				// Only codes already stored are read back; a list row whose Id is found here is
 				// saved as an update, any other as an insert.
-				var guncelleneceklerKodlar = await Db.Set<T>().Where(sk => tmpKodlar.Contains(sk.Id)).Select(sk => sk.Id).ToArrayAsync();
+				var guncellenecekKodlar = await Db.Set<T>().Where(sk => gelenKodlar.Contains(sk.Id)).Select(sk => sk.Id).ToArrayAsync();
 				if (removeNotExists)
 				{
 					// Rows whose Id is not in the incoming list are deleted only when
 					// removeNotExists is set; no caller here sets it, so nothing is ever removed.
-					var silinecekler = await Db.Set<T>().Where(sk => !tmpKodlar.Contains(sk.Id)).ToArrayAsync();
+					var silinecekler = await Db.Set<T>().Where(sk => !gelenKodlar.Contains(sk.Id)).ToArrayAsync();
 					Db.Set<T>().RemoveRange(silinecekler);
 				}
-				kayitList.Where(k => guncelleneceklerKodlar.Contains(k.Id)).ToList().ForEach(MarkModified);
-				kayitList.Where(k => !guncelleneceklerKodlar.Contains(k.Id)).ToList().ForEach(MarkAdded);
+				kayitList.Where(k => guncellenecekKodlar.Contains(k.Id)).ToList().ForEach(MarkModified);
+				kayitList.Where(k => !guncellenecekKodlar.Contains(k.Id)).ToList().ForEach(MarkAdded);
 			}
 			return await Db.SaveChangesAsync();
 		}
