@@ -3,7 +3,6 @@ using System.Data.Entity.Core;
 using System.Linq;
 using Onkayit.EF;
 using Onkayit.EF.Entities;
-#pragma warning disable 162
 
 namespace Onkayit.Service.Facades
 {

@@ -7,8 +7,6 @@ using Onkayit.EF;
 using Onkayit.EF.Entities;
 using Onkayit.Service.KayiSkrsSvc;
 
-#pragma warning disable 162
-
 namespace Onkayit.Service.Facades
 {
 	/// <summary>
