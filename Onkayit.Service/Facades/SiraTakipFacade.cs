@@ -96,7 +96,7 @@ namespace Onkayit.Service.Facades
                 )
                 .Select(h => h.d);
 
-            IQueryable<int> doktorId = null;
+            IQueryable<int> doktorIdleri = null;
             switch (hastaTuru)
             {
                 case SiraTakipHastaTuru.KesinKayitli:
@@ -104,7 +104,7 @@ namespace Onkayit.Service.Facades
                     // patients against the guest limit. The doctor with the fewest seen plus
                     // waiting comes first. A doctor at the limit is excluded, so the query can
                     // return no row.
-                    doktorId = sonuc
+                    doktorIdleri = sonuc
                         .Where(d => d.HastaKabul && d.MuayeneOlanHastaSayisi + d.SiraBekleyenHastaSayisi < d.MaxHastaKabulSayisi)
                         .GroupBy(d => d.Id)
                         .OrderBy(g => g.Min(gr => gr.MuayeneOlanHastaSayisi + gr.SiraBekleyenHastaSayisi))
@@ -112,7 +112,7 @@ namespace Onkayit.Service.Facades
                     break;
                 case SiraTakipHastaTuru.Misafir:
                 case SiraTakipHastaTuru.VekilMisafir:
-                    doktorId = sonuc
+                    doktorIdleri = sonuc
                         .Where(d => d.MisafirKabul && d.MuayeneOlanMisafirSayisi + d.SiraBekleyenMisafirSayisi < d.MaxMisafirKabulSayisi)
                         .GroupBy(d => d.Id)
                         .OrderBy(g => g.Min(gr => gr.MuayeneOlanMisafirSayisi + gr.SiraBekleyenMisafirSayisi))
@@ -121,7 +121,7 @@ namespace Onkayit.Service.Facades
             }
 
             // 0 means no doctor fits; callers treat it as "no queue slot".
-            return doktorId == null ? 0 : doktorId.FirstOrDefault();
+            return doktorIdleri == null ? 0 : doktorIdleri.FirstOrDefault();
         }
 
         private AlinacakSira SiraAlinacakDoktorBul(ref Durum durum, Hasta hasta, Doktor doktor)
@@ -136,7 +136,7 @@ namespace Onkayit.Service.Facades
                 var cetvel = _doktorFcd.GetDoktorTakvim(doktor.Id);
                 if (cetvel == null)
                 {
-                    durum.Set(-7, "Tanımlı doktor cetveli bulunamadı!");
+                    durum.Set(Mesajlar.IsKuraliHatasi, "Tanımlı doktor cetveli bulunamadı!");
                     return null;
                 }
 
@@ -147,7 +147,7 @@ namespace Onkayit.Service.Facades
                 {
                     if (!cetvel.HastaKabul)
                     {
-                        durum.Set(-7, "Doktor hasta kabulu yapmamaktadır.");
+                        durum.Set(Mesajlar.IsKuraliHatasi, "Doktor hasta kabulu yapmamaktadır.");
                         return null;
                     }
 
@@ -155,7 +155,7 @@ namespace Onkayit.Service.Facades
                     // view. Cancelled and Yok entries do not use up the quota.
                     if (BuGunSiraAlanHastaSayisi(doktor.Id, SiraTakipHastaTuru.KesinKayitli) >= cetvel.HastaSayisi)
                     {
-                        durum.Set(-7, "Doktorun bu gün için hasta kabul limiti dolmuştur.");
+                        durum.Set(Mesajlar.IsKuraliHatasi, "Doktorun bu gün için hasta kabul limiti dolmuştur.");
                         return null;
                     }
 
@@ -163,32 +163,32 @@ namespace Onkayit.Service.Facades
                     doktorId = EsitDagitilacakDoktorBul(new[] { doktor.Id }, hastaTuru);
                     if (doktorId == 0)
                     {
-                        durum.Set(-7, "Doktorun bu gün için randevu limiti dolmuştur.");
+                        durum.Set(Mesajlar.IsKuraliHatasi, "Doktorun bu gün için randevu limiti dolmuştur.");
                         return null;
                     }
                 }
                 else
                 {
                     //vekaleten hasta
-                    var vekalets = Db.Vekaletler.Where(v => v.DoktorId == doktor.Id).ToList();
-                    if (vekalets.Count == 1)
+                    var vekaletler = Db.Vekaletler.Where(v => v.DoktorId == doktor.Id).ToList();
+                    if (vekaletler.Count == 1)
                     {
                         hastaTuru = SiraTakipHastaTuru.VekilMisafir;
-                        doktorId = EsitDagitilacakDoktorBul(new[] { vekalets[0].VekilId }, hastaTuru);
+                        doktorId = EsitDagitilacakDoktorBul(new[] { vekaletler[0].VekilId }, hastaTuru);
                     }
-                    else if (vekalets.Count > 1)
+                    else if (vekaletler.Count > 1)
                     {
                         hastaTuru = SiraTakipHastaTuru.VekilMisafir;
-                        doktorId = EsitDagitilacakDoktorBul(vekalets.Select(v => v.VekilId).ToArray(), hastaTuru);
+                        doktorId = EsitDagitilacakDoktorBul(vekaletler.Select(v => v.VekilId).ToArray(), hastaTuru);
                     }
-                    else if (vekalets.Count <= 0 && cetvel.HastalariDagit && Ayar.MisafirKabul)
+                    else if (vekaletler.Count <= 0 && cetvel.HastalariDagit && Ayar.MisafirKabul)
                     {
                         hastaTuru = SiraTakipHastaTuru.Misafir;
                         doktorId = EsitDagitilacakDoktorBul(null, hastaTuru);
                     }
                     if (doktorId == 0)
                     {
-                        durum.Set(-7, "Doktorunuz ASM de bulunmamaktadır. Misafir hasta kabulu yapan tüm doktorlar dolu olduğundan sıranız alınamadı!");
+                        durum.Set(Mesajlar.IsKuraliHatasi, "Doktorunuz ASM de bulunmamaktadır. Misafir hasta kabulu yapan tüm doktorlar dolu olduğundan sıranız alınamadı!");
                         return null;
                     }
                 }
@@ -207,13 +207,13 @@ namespace Onkayit.Service.Facades
                     doktorId = EsitDagitilacakDoktorBul(doktor != null && hasta.DoktorId != doktor.Id ? new[] { doktor.Id } : null, hastaTuru);
                     if (doktorId == 0)
                     {
-                        durum.Set(-7, "Misafir hasta kabulü yapan tüm doktorlar hasta limitlerini doldurduğu için sıra alınamadı!");
+                        durum.Set(Mesajlar.IsKuraliHatasi, "Misafir hasta kabulü yapan tüm doktorlar hasta limitlerini doldurduğu için sıra alınamadı!");
                         return null;
                     }
                 }
                 else
                 {
-                    durum.Set(-7, "Bu ASM de misafir hasta kabulu yapılmamaktadır!");
+                    durum.Set(Mesajlar.IsKuraliHatasi, "Bu ASM de misafir hasta kabulu yapılmamaktadır!");
                     return null;
                 }
             }
@@ -313,16 +313,16 @@ namespace Onkayit.Service.Facades
                     .OrderBy(s => s.RandevuZamani);
             }
 
-            var tastiklanacakHastalar = data.ToList();
+            var bekleyenHastalar = data.ToList();
             // Each waiting patient gets the previous time plus one exam duration, starting from
             // the moment the last exam finished. For example, a finish at 10:00 with 15 minutes
             // gives 10:15, 10:30, and so on. A null duration gives 0 minutes, so all of them get
             // the finish time.
-            DateTime waitingTime = muayeneZamani;
-            foreach (SiraTakip hasta in tastiklanacakHastalar)
+            DateTime randevuZamani = muayeneZamani;
+            foreach (SiraTakip hasta in bekleyenHastalar)
             {
-                waitingTime = waitingTime.AddMinutes(takvim.TahminiMuayeneSuresi.GetValueOrDefault());
-                hasta.RandevuZamani = waitingTime;
+                randevuZamani = randevuZamani.AddMinutes(takvim.TahminiMuayeneSuresi.GetValueOrDefault());
+                hasta.RandevuZamani = randevuZamani;
             }
 
             Db.SaveChanges();
@@ -338,7 +338,7 @@ namespace Onkayit.Service.Facades
                 s.Durum == SiraTakipDurum.SiraBekliyor);
 
             if (siraTakip != null)
-                durum.Set(-4, $"\"{siraTakip.Doktor.UnvanAdSoyad}\" isimli doktora {siraTakip.Tarih:dd.MM.yyyy HH:mm} tarihinde sıra alınmış.");
+                durum.Set(Mesajlar.KayitZatenMevcut, $"\"{siraTakip.Doktor.UnvanAdSoyad}\" isimli doktora {siraTakip.Tarih:dd.MM.yyyy HH:mm} tarihinde sıra alınmış.");
         }
 
         private SiraTakip SiraTakipOlustur(ref Durum durum, Hasta hasta, Doktor doktor,
@@ -355,7 +355,7 @@ namespace Onkayit.Service.Facades
 
             if (siraAlinacakDoktor == null)
             {
-                durum.Set(-7, $"Sıra alınacak doktor bilgisi bulunamadı!");
+                durum.Set(Mesajlar.IsKuraliHatasi, "Sıra alınacak doktor bilgisi bulunamadı!");
                 return null;
             }
 
@@ -378,7 +378,7 @@ namespace Onkayit.Service.Facades
                         else if (hasta.BulasiciHastalikTemasBitis != null)
                             temasUyariMesaji += " " + hasta.BulasiciHastalikTemasBitis?.ToString("dd.MM.yyyy") + " tarihinden önce bu ASM'de muayene olamazsınız!";
 
-                        durum.Set(-7, (!string.IsNullOrWhiteSpace(durum.Mesaj) ? durum.Mesaj + "\n" : "") + temasUyariMesaji);
+                        durum.Set(Mesajlar.IsKuraliHatasi, (!string.IsNullOrWhiteSpace(durum.Mesaj) ? durum.Mesaj + "\n" : "") + temasUyariMesaji);
                         return null;
                     }
 
@@ -405,7 +405,7 @@ namespace Onkayit.Service.Facades
                     if (Ayar.WinAppTemasliHastayaSiraVerme)
                     {
                         temasUyariMesaji += "\nSıra kaydı oluşturulmadı!";
-                        durum.Set(-7, (!string.IsNullOrWhiteSpace(durum.Mesaj) ? durum.Mesaj + "\n" : "") + temasUyariMesaji);
+                        durum.Set(Mesajlar.IsKuraliHatasi, (!string.IsNullOrWhiteSpace(durum.Mesaj) ? durum.Mesaj + "\n" : "") + temasUyariMesaji);
                         return null;
                     }
 
@@ -415,17 +415,17 @@ namespace Onkayit.Service.Facades
 
             // First throws if the chosen doctor does not exist; the public overloads turn that
             // into an error status.
-            var dktr = Db.Doktorlar.First(d => d.Id == siraAlinacakDoktor.DoktorId);
+            var secilenDoktor = Db.Doktorlar.First(d => d.Id == siraAlinacakDoktor.DoktorId);
 
             //doktorun muayene bitirme saatini hesaplıyorum
             var cetvel = _doktorFcd.GetDoktorTakvim(siraAlinacakDoktor.DoktorId);
-            var hastaKabulSaati = TahminiMuayeneSaatiBul(dktr, cetvel);
+            var hastaKabulSaati = TahminiMuayeneSaatiBul(secilenDoktor, cetvel);
 
             //sıra alınacak doktorun bilgilerini alıyoruz
             SiraTakip siraTakip = new SiraTakip
             {
                 Hasta = hasta,
-                Doktor = dktr,
+                Doktor = secilenDoktor,
                 MuayeneTuru = muayeneTuru,
                 HastaTuru = siraAlinacakDoktor.HastaTuru,
                 OncelikDurumu = hasta.OncelikDurumu,
@@ -503,7 +503,7 @@ namespace Onkayit.Service.Facades
                 Doktor doktor = Db.Doktorlar.FirstOrDefault(d => d.Id == doktorId);
                 if (doktor == null)
                 {
-                    durum.Set(-7, $"Sıra alınacak doktor bilgisi bulunamadı!");
+                    durum.Set(Mesajlar.IsKuraliHatasi, "Sıra alınacak doktor bilgisi bulunamadı!");
                     return null;
                 }
 
@@ -783,11 +783,11 @@ namespace Onkayit.Service.Facades
             var durum = new Durum();
             try
             {
-                List<SiraTakip> siraTakips = Db.SiraTakipler.Where(s => s.DoktorId == doktorId &&
+                List<SiraTakip> siraTakipler = Db.SiraTakipler.Where(s => s.DoktorId == doktorId &&
                                                                         DbFunctions.TruncateTime(s.Tarih) == DateTime.Today.Date &&
                                                                         s.Durum == SiraTakipDurum.SiraBekliyor)
                                                .ToList();
-                foreach (SiraTakip siraTakip in siraTakips)
+                foreach (SiraTakip siraTakip in siraTakipler)
                 {
                     // Each entry is moved on its own and the returned status is ignored, so one
                     // failed move does not stop the rest and is not reported in this method's
@@ -811,7 +811,7 @@ namespace Onkayit.Service.Facades
                 Doktor doktor = Db.Doktorlar.FirstOrDefault(t => t.Id == doktorId);
                 if (doktor == null)
                 {
-                    durum.Set(-2, "[Doktor ID: " + doktorId + "]");
+                    durum.Set(Mesajlar.KayitBulunamadi, "[Doktor ID: " + doktorId + "]");
                     return durum;
                 }
 
@@ -824,7 +824,7 @@ namespace Onkayit.Service.Facades
                 var randevulari = mhrsSvc.RandevuAlanHastaListesi(DateTime.Today, DateTime.Today);
                 if (!randevulari.Basarili)
                 {
-                    durum.Set(-1, randevulari.Mesaj);
+                    durum.Set(Mesajlar.ServisIcHatasi, randevulari.Mesaj);
                     return durum;
                 }
 
@@ -949,7 +949,7 @@ namespace Onkayit.Service.Facades
                 }
 
                 if (sb.Length > 0)
-                    durum.Set(-6, sb.ToString());
+                    durum.Set(Mesajlar.YiginIslemSirasindaProblemlerOlustu, sb.ToString());
             }
             catch (Exception ex)
             {
@@ -966,7 +966,7 @@ namespace Onkayit.Service.Facades
             {
                 if (siraTakip == null)
                 {
-                    durum.Set(-2, "Sıratakip");
+                    durum.Set(Mesajlar.KayitBulunamadi, "Sıratakip");
                     return durum;
                 }
                 siraTakip.Cagrildi = true;
@@ -989,7 +989,7 @@ namespace Onkayit.Service.Facades
             {
                 if (siraTakip == null)
                 {
-                    durum.Set(-2, "Sıratakip");
+                    durum.Set(Mesajlar.KayitBulunamadi, "Sıratakip");
                     return durum;
                 }
 
@@ -1014,7 +1014,7 @@ namespace Onkayit.Service.Facades
             {
                 if (siraTakip == null)
                 {
-                    durum.Set(-2, "Sıratakip");
+                    durum.Set(Mesajlar.KayitBulunamadi, "Sıratakip");
                     return durum;
                 }
 
@@ -1042,7 +1042,7 @@ namespace Onkayit.Service.Facades
             {
                 if (siraTakip == null)
                 {
-                    durum.Set(-2, "Sıratakip");
+                    durum.Set(Mesajlar.KayitBulunamadi, "Sıratakip");
                     return durum;
                 }
 
@@ -1152,7 +1152,7 @@ namespace Onkayit.Service.Facades
                 // A failed send is stored as result code "-1" on the entry rather than thrown, so
                 // the local registration already saved still stands and the desk client can show
                 // the failure.
-                siraTakip.SysSonucKodu = (-1).ToString();
+                siraTakip.SysSonucKodu = Mesajlar.ServisIcHatasi.ToString();
                 siraTakip.SysSonucMesaji = ex.Message;
             }
 
@@ -1214,7 +1214,7 @@ namespace Onkayit.Service.Facades
                         }
                         else
                         {
-                            return new Durum(-1, gizli?.Mesaj);
+                            return new Durum(Mesajlar.ServisIcHatasi, gizli?.Mesaj);
                         }
                     }
                 }

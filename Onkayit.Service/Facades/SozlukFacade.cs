@@ -7,8 +7,6 @@ using Onkayit.EF;
 using Onkayit.EF.Entities;
 using Onkayit.Service.KayiSkrsSvc;
 
-#pragma warning disable 162
-
 namespace Onkayit.Service.Facades
 {
 	/// <summary>
@@ -25,7 +23,7 @@ namespace Onkayit.Service.Facades
 		/// <param name="db"></param>
 		internal SozlukFacade(OnKayitContext db = null) : base(db)
 		{
-			var b = new BasicHttpBinding()
+			var binding = new BasicHttpBinding()
 			{
 				Name = "KayitBasicHttpBinding",
 				MaxBufferPoolSize = Int32.MaxValue,
@@ -36,8 +34,8 @@ namespace Onkayit.Service.Facades
 				CloseTimeout = TimeSpan.FromSeconds(10),
 				OpenTimeout = TimeSpan.FromSeconds(10)
 			};
-			var ep = new EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["SkrsAdresi"] ?? "http://sozluk.example/kayi/service/skrs.svc");
-			_skrsClient = new SkrsClient(b, ep);
+			var endpoint = new EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["SkrsAdresi"] ?? "http://sozluk.example/kayi/service/skrs.svc");
+			_skrsClient = new SkrsClient(binding, endpoint);
 			_skrsClient.Open();
 		}
 
@@ -46,8 +44,8 @@ namespace Onkayit.Service.Facades
 			// Taking the larger of creation and update stamps gives the newest change held
 			// locally; with an empty table both maxima are null and the result is
 			// DateTime.MinValue, so the whole list is requested.
-			var olusan = await Db.Set<T>().MaxAsync(k => (DateTime?) k.OlusturulmaTarihi);
-			var gunc = await Db.Set<T>().MaxAsync(k => (DateTime?) k.GuncellenmeTarihi);
+			var olusan = await Db.Set<T>().MaxAsync(k => k.OlusturulmaTarihi);
+			var gunc = await Db.Set<T>().MaxAsync(k => k.GuncellenmeTarihi);
 			// A lifted comparison with a null operand is false, so if only one maximum is null the
 			// other side is returned as is.
 			return (((olusan > gunc || gunc == null) ? olusan : gunc) ?? DateTime.MinValue);
@@ -64,19 +62,19 @@ namespace Onkayit.Service.Facades
 			}
 			else
 			{
-				var tmpKodlar = kayitList.Select(k => k.Id).ToList();
+				var gelenKodlar = kayitList.Select(k => k.Id).ToList();
 				// Only codes already stored are read back; a list row whose Id is found here is
 				// saved as an update, any other as an insert.
-				var guncelleneceklerKodlar = await Db.Set<T>().Where(sk => tmpKodlar.Contains(sk.Id)).Select(sk => sk.Id).ToArrayAsync();
+				var guncellenecekKodlar = await Db.Set<T>().Where(sk => gelenKodlar.Contains(sk.Id)).Select(sk => sk.Id).ToArrayAsync();
 				if (removeNotExists)
 				{
 					// Rows whose Id is not in the incoming list are deleted only when
 					// removeNotExists is set; no caller here sets it, so nothing is ever removed.
-					var silinecekler = await Db.Set<T>().Where(sk => !tmpKodlar.Contains(sk.Id)).ToArrayAsync();
+					var silinecekler = await Db.Set<T>().Where(sk => !gelenKodlar.Contains(sk.Id)).ToArrayAsync();
 					Db.Set<T>().RemoveRange(silinecekler);
 				}
-				kayitList.Where(k => guncelleneceklerKodlar.Contains(k.Id)).ToList().ForEach(MarkModified);
-				kayitList.Where(k => !guncelleneceklerKodlar.Contains(k.Id)).ToList().ForEach(MarkAdded);
+				kayitList.Where(k => guncellenecekKodlar.Contains(k.Id)).ToList().ForEach(MarkModified);
+				kayitList.Where(k => !guncellenecekKodlar.Contains(k.Id)).ToList().ForEach(MarkAdded);
 			}
 			return await Db.SaveChangesAsync();
 		}
@@ -123,7 +121,7 @@ namespace Onkayit.Service.Facades
 			System.Threading.Tasks.Parallel.For(0, cevap.List.Length, i =>
 			{
 				var kayit = cevap.List[i];
-				var il = new SkrsIl
+				list[i] = new SkrsIl
 				{
 					Id = kayit.Kodu,
 					Ad = kayit.Adi,
@@ -131,7 +129,6 @@ namespace Onkayit.Service.Facades
 					OlusturulmaTarihi = kayit.OlusturulmaTarihi,
 					Aktif = kayit.Aktif
 				};
-				list[i] = il;
 			});
 			return await SyncSkrsEntity(list);
 		}
@@ -145,7 +142,7 @@ namespace Onkayit.Service.Facades
 			System.Threading.Tasks.Parallel.For(0, cevap.List.Length, i =>
 				{
 					var kayit = cevap.List[i];
-					var il = new SkrsIlce
+					list[i] = new SkrsIlce
 					{
 						Id = kayit.Kodu,
 						IlId = kayit.IlKodu ?? 0,
@@ -154,7 +151,6 @@ namespace Onkayit.Service.Facades
 						OlusturulmaTarihi = kayit.OlusturulmaTarihi,
 						Aktif = kayit.Aktif
 					};
-					list[i] = il;
 				});
 			return await SyncSkrsEntity(list);
 		}
@@ -172,7 +168,7 @@ namespace Onkayit.Service.Facades
 			System.Threading.Tasks.Parallel.For(0, cevap.List.Length, i =>
 			{
 				var kayit = cevap.List[i];
-				var il = new SkrsBucak
+				list[i] = new SkrsBucak
 				{
 					Id = kayit.Kodu,
 					IlceId = kayit.IlceKodu ?? 0,
@@ -181,7 +177,6 @@ namespace Onkayit.Service.Facades
 					OlusturulmaTarihi = kayit.OlusturulmaTarihi,
 					Aktif = kayit.Aktif
 				};
-				list[i] = il;
 			});
 			return await SyncSkrsEntity(list);
 		}
@@ -197,7 +192,7 @@ namespace Onkayit.Service.Facades
 			System.Threading.Tasks.Parallel.For(0, cevap.List.Length, i =>
 			{
 				var kayit = cevap.List[i];
-				var il = new SkrsKoy
+				list[i] = new SkrsKoy
 				{
 					Id = kayit.Kodu,
 					BucakId = kayit.BucakKodu ?? 0,
@@ -206,7 +201,6 @@ namespace Onkayit.Service.Facades
 					OlusturulmaTarihi = kayit.OlusturulmaTarihi,
 					Aktif = kayit.Aktif
 				};
-				list[i] = il;
 			});
 			return await SyncSkrsEntity(list);
 		}
@@ -222,7 +216,7 @@ namespace Onkayit.Service.Facades
 			System.Threading.Tasks.Parallel.For(0, cevap.List.Length, i =>
 			{
 				var kayit = cevap.List[i];
-				var il = new SkrsMahalle
+				list[i] = new SkrsMahalle
 				{
 					Id = kayit.Kodu,
 					KoyId = kayit.KoyKodu ?? 0,
@@ -231,7 +225,6 @@ namespace Onkayit.Service.Facades
 					OlusturulmaTarihi = kayit.OlusturulmaTarihi,
 					Aktif = kayit.Aktif
 				};
-				list[i] = il;
 			});
 			return await SyncSkrsEntity(list);
 		}
@@ -246,7 +239,7 @@ namespace Onkayit.Service.Facades
 			System.Threading.Tasks.Parallel.For(0, cevap.List.Length, i =>
 			{
 				var kayit = cevap.List[i];
-				var il = new SkrsKurum
+				list[i] = new SkrsKurum
 				{
 					Id = kayit.Kodu,
 					Ad = kayit.Adi,
@@ -259,7 +252,6 @@ namespace Onkayit.Service.Facades
 					OlusturulmaTarihi = kayit.OlusturulmaTarihi,
 					Aktif = kayit.Aktif
 				};
-				list[i] = il;
 			});
 			return await SyncSkrsEntity(list);
 		}
