@@ -143,7 +143,7 @@ namespace Onkayit.Service.Facades
         #region Public metodlar
 
         /// <summary>
-        /// Adds the default calendar in one save for every active doctor of type Doktor with no
+        /// Adds the default calendar in one save for every active doctor of type Asmde with no
         /// record on the day of tarih.
         /// </summary>
         internal void CreateDefaultDoktorTakvim(DateTime tarih)

@@ -128,7 +128,7 @@ namespace Onkayit.Service.Facades
         {
             SiraTakipHastaTuru hastaTuru = SiraTakipHastaTuru.KesinKayitli;
             int doktorId = 0;
-            // Only a registered patient of a doctor whose type is Hekim counts as an own patient.
+            // Only a registered patient of a doctor whose type is Asmde counts as an own patient.
             // Everyone else, and a patient with no doctor on record, follows the guest path.
             if (doktor != null && hasta.DoktorId == doktor.Id && hasta.Doktor.Turu == DoktorTuru.Asmde)
             {
@@ -1152,7 +1152,7 @@ namespace Onkayit.Service.Facades
                 // A failed send is stored as result code "-1" on the entry rather than thrown, so
                 // the local registration already saved still stands and the desk client can show
                 // the failure.
-                siraTakip.SysSonucKodu = Mesajlar.ServisIcHatasi.ToString();
+                siraTakip.SysSonucKodu = "-1";
                 siraTakip.SysSonucMesaji = ex.Message;
             }
 
